@@ -1,0 +1,15 @@
+using System.Resources;
+using System.Xml.Schema;
+
+namespace Rendario.Common.Quantities
+{
+    /// <content>
+    /// Contains extended methods that are ignored by the code generator.
+    /// </content>
+    public partial class Velocity
+    {
+        #region Methods
+        
+        #endregion
+    }
+}
