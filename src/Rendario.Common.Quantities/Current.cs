@@ -147,7 +147,7 @@ namespace Rendario.Common.Quantities {
         // Public Operators
 
         public static Double operator /(Current left, Current right) {
-            return (Double) Divide(left, right);
+            return (Double) Quantity.Divide(left, right);
         }
 
         public static Current operator /(Current quantity, Double value) {

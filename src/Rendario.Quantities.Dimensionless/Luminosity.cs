@@ -190,266 +190,266 @@ namespace Rendario.Common.Quantities
         /// <param name="quantity"><see cref="Luminosity"/></param>
         /// <param name="value"><see cref="Quantity"/></param>
         /// <returns>Product of <paramref name="quantity" /> and <paramref name="value" />.</returns>
-        public static Quantity operator *(Luminosity quantity, Quantity value) { return Multiply(quantity, value); }
+        public static Quantity operator *(Luminosity quantity, Quantity value) { return Quantity.Multiply(quantity, value); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="AmountOfSubstance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="AmountOfSubstance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, AmountOfSubstance right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, AmountOfSubstance right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Current"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Current"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Current right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Current right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Luminosity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Luminosity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Luminosity right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Luminosity right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Temperature"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Temperature"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Temperature right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Temperature right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Mass"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Mass"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Mass right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Mass right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Length"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Length"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Length right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Length right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Time"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Time"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Time right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Time right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="ElectricCapacitance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricCapacitance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, ElectricCapacitance right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, ElectricCapacitance right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="ElectricCharge"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricCharge"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, ElectricCharge right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, ElectricCharge right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="ElectricConductance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricConductance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, ElectricConductance right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, ElectricConductance right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="ElectricResistance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricResistance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, ElectricResistance right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, ElectricResistance right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Energy"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Energy"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Energy right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Energy right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Force"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Force"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Force right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Force right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Frequency"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Frequency"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Frequency right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Frequency right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Inductance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Inductance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Inductance right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Inductance right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="MagneticFlux"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="MagneticFlux"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, MagneticFlux right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, MagneticFlux right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="MagneticFluxDensity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="MagneticFluxDensity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, MagneticFluxDensity right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, MagneticFluxDensity right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Power"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Power"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Power right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Power right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Pressure"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Pressure"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Pressure right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Pressure right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Voltage"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Voltage"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Voltage right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Voltage right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Acceleration"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Acceleration"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Acceleration right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Acceleration right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Area"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Area"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Area right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Area right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="ElectricFieldStrength"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricFieldStrength"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, ElectricFieldStrength right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, ElectricFieldStrength right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="ElectricFluxDensity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricFluxDensity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, ElectricFluxDensity right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, ElectricFluxDensity right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Exposure"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Exposure"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Exposure right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Exposure right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="MagneticFieldStrength"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="MagneticFieldStrength"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, MagneticFieldStrength right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, MagneticFieldStrength right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Momentum"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Momentum"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Momentum right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Momentum right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="SurfaceCurrentDensity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="SurfaceCurrentDensity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, SurfaceCurrentDensity right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, SurfaceCurrentDensity right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="SurfaceTension"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="SurfaceTension"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, SurfaceTension right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, SurfaceTension right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Velocity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Velocity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Velocity right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Velocity right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Volume"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Volume"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Volume right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Volume right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="VolumeChargeDensity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="VolumeChargeDensity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, VolumeChargeDensity right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, VolumeChargeDensity right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="VolumeFlowRate"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="VolumeFlowRate"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, VolumeFlowRate right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, VolumeFlowRate right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Magnitude"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Magnitude"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Magnitude right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Magnitude right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="Angle"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Angle"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, Angle right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, Angle right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="SolidAngle"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="SolidAngle"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, SolidAngle right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, SolidAngle right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with another <see cref="ElectronVolt"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectronVolt"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator *(Luminosity left, ElectronVolt right) { return Multiply(left, right); }
+        public static Quantity operator *(Luminosity left, ElectronVolt right) { return Quantity.Multiply(left, right); }
         /// <summary>
         /// Scales <see cref="Luminosity"/> with double value scale.
         /// </summary>
@@ -497,266 +497,266 @@ namespace Rendario.Common.Quantities
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Quantity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Quantity right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Quantity right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="AmountOfSubstance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="AmountOfSubstance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, AmountOfSubstance right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, AmountOfSubstance right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Current"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Current"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Current right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Current right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Luminosity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Luminosity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static double operator /(Luminosity left, Luminosity right) { return (double)Divide(left, right); }
+        public static double operator /(Luminosity left, Luminosity right) { return (double)Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Temperature"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Temperature"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Temperature right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Temperature right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Mass"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Mass"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Mass right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Mass right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Length"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Length"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Length right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Length right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Time"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Time"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Time right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Time right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="ElectricCapacitance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricCapacitance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, ElectricCapacitance right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, ElectricCapacitance right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="ElectricCharge"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricCharge"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, ElectricCharge right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, ElectricCharge right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="ElectricConductance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricConductance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, ElectricConductance right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, ElectricConductance right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="ElectricResistance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricResistance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, ElectricResistance right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, ElectricResistance right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Energy"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Energy"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Energy right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Energy right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Force"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Force"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Force right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Force right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Frequency"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Frequency"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Frequency right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Frequency right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Inductance"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Inductance"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Inductance right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Inductance right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="MagneticFlux"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="MagneticFlux"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, MagneticFlux right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, MagneticFlux right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="MagneticFluxDensity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="MagneticFluxDensity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, MagneticFluxDensity right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, MagneticFluxDensity right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Power"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Power"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Power right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Power right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Pressure"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Pressure"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Pressure right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Pressure right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Voltage"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Voltage"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Voltage right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Voltage right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Acceleration"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Acceleration"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Acceleration right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Acceleration right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Area"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Area"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Area right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Area right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="ElectricFieldStrength"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricFieldStrength"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, ElectricFieldStrength right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, ElectricFieldStrength right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="ElectricFluxDensity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectricFluxDensity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, ElectricFluxDensity right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, ElectricFluxDensity right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Exposure"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Exposure"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Exposure right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Exposure right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="MagneticFieldStrength"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="MagneticFieldStrength"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, MagneticFieldStrength right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, MagneticFieldStrength right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Momentum"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Momentum"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Momentum right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Momentum right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="SurfaceCurrentDensity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="SurfaceCurrentDensity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, SurfaceCurrentDensity right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, SurfaceCurrentDensity right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="SurfaceTension"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="SurfaceTension"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, SurfaceTension right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, SurfaceTension right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Velocity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Velocity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Velocity right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Velocity right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Volume"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Volume"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Volume right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Volume right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="VolumeChargeDensity"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="VolumeChargeDensity"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, VolumeChargeDensity right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, VolumeChargeDensity right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="VolumeFlowRate"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="VolumeFlowRate"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, VolumeFlowRate right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, VolumeFlowRate right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Magnitude"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Magnitude"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Magnitude right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Magnitude right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="Angle"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="Angle"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, Angle right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, Angle right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="SolidAngle"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="SolidAngle"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, SolidAngle right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, SolidAngle right) { return Quantity.Divide(left, right); }
         /// <summary>
         /// [Operator Overload] Muliply <see cref="Luminosity"/> with the inverse of another <see cref="ElectronVolt"/>.
         /// </summary>
         /// <param name="left"><see cref="Luminosity"/></param>
         /// <param name="right"><see cref="ElectronVolt"/></param>
         /// <returns>Product of <paramref name="left" /> and <paramref name="right" />.</returns>
-        public static Quantity operator /(Luminosity left, ElectronVolt right) { return Divide(left, right); }
+        public static Quantity operator /(Luminosity left, ElectronVolt right) { return Quantity.Divide(left, right); }
         #endregion
 
         #region Comparisions

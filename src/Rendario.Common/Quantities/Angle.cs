@@ -12,7 +12,6 @@ namespace Rendario.Common.Quantities
     using System.Runtime.Serialization;
 
     using Rendario.Common.Types;
-    using Rendario.Common.Types.Characters;
 
     /// <summary>
     /// Angle (Quantity of type Angle)
@@ -1715,7 +1714,7 @@ namespace Rendario.Common.Quantities
         public int CompareToNormalized(uint tolerance, Angle compareToValue)
         {
             long difference;
-            return this.CompareTo(tolerance, compareToValue, out difference);
+            return this.CompareToNormalized(tolerance, compareToValue, out difference);
         }
 
         #endregion

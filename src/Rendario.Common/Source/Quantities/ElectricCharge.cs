@@ -268,7 +268,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge quantity, Quantity value)
         {
-            return Multiply(quantity, value);
+            return Quantity.Multiply(quantity, value);
         }
 
         ///<summary>
@@ -279,7 +279,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, AmountOfSubstance right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -290,7 +290,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Current right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -301,7 +301,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Luminosity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -312,7 +312,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Temperature right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -323,7 +323,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Mass right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -334,7 +334,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Length right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -345,7 +345,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Time right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -356,7 +356,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, ElectricCapacitance right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -367,7 +367,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, ElectricCharge right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -378,7 +378,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, ElectricConductance right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -389,7 +389,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static MagneticFlux operator *(ElectricCharge left, ElectricResistance right)
         {
-            return (MagneticFlux) Multiply(left, right);
+            return (MagneticFlux) Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -400,7 +400,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Energy right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -411,7 +411,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Force right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -422,7 +422,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Current operator *(ElectricCharge left, Frequency right)
         {
-            return (Current) Multiply(left, right);
+            return (Current) Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -433,7 +433,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Inductance right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -444,7 +444,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, MagneticFlux right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -455,7 +455,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, MagneticFluxDensity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -466,7 +466,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Power right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -477,7 +477,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Pressure right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -488,7 +488,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Energy operator *(ElectricCharge left, Voltage right)
         {
-            return (Energy) Multiply(left, right);
+            return (Energy) Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -499,7 +499,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Acceleration right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -510,7 +510,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Area right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -521,7 +521,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Force operator *(ElectricCharge left, ElectricFieldStrength right)
         {
-            return (Force) Multiply(left, right);
+            return (Force) Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -532,7 +532,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, ElectricFluxDensity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -543,7 +543,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Exposure right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -554,7 +554,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, MagneticFieldStrength right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -565,7 +565,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Momentum right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -576,7 +576,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, SurfaceCurrentDensity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -587,7 +587,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, SurfaceTension right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -598,7 +598,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Velocity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -609,7 +609,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Volume right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -620,7 +620,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, VolumeChargeDensity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -631,7 +631,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, VolumeFlowRate right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -642,7 +642,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator *(ElectricCharge left, Magnitude right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         /// <summary>
@@ -653,7 +653,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Quantity operator *(ElectricCharge left, Angle right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         /// <summary>
@@ -664,7 +664,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Quantity operator *(ElectricCharge left, SolidAngle right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         /// <summary>
@@ -675,7 +675,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Quantity operator *(ElectricCharge left, ElectronVolt right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
 
         ///<summary>
@@ -748,7 +748,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Quantity right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -759,7 +759,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, AmountOfSubstance right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -770,7 +770,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Time operator /(ElectricCharge left, Current right)
         {
-            return (Time) Divide(left, right);
+            return (Time) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -781,7 +781,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Luminosity right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -792,7 +792,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Temperature right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -803,7 +803,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Exposure operator /(ElectricCharge left, Mass right)
         {
-            return (Exposure) Divide(left, right);
+            return (Exposure) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -814,7 +814,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Length right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -825,7 +825,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Current operator /(ElectricCharge left, Time right)
         {
-            return (Current) Divide(left, right);
+            return (Current) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -836,7 +836,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Voltage operator /(ElectricCharge left, ElectricCapacitance right)
         {
-            return (Voltage) Divide(left, right);
+            return (Voltage) Quantity.Divide(left, right);
         }
 
         /// <summary>
@@ -847,7 +847,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static double operator /(ElectricCharge left, ElectricCharge right)
         {
-            return (double) Divide(left, right);
+            return (double) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -858,7 +858,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static MagneticFlux operator /(ElectricCharge left, ElectricConductance right)
         {
-            return (MagneticFlux) Divide(left, right);
+            return (MagneticFlux) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -869,7 +869,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, ElectricResistance right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -880,7 +880,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Energy right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -891,7 +891,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Force right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -902,7 +902,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Frequency right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -913,7 +913,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Inductance right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -924,7 +924,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static ElectricConductance operator /(ElectricCharge left, MagneticFlux right)
         {
-            return (ElectricConductance) Divide(left, right);
+            return (ElectricConductance) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -935,7 +935,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, MagneticFluxDensity right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -946,7 +946,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Power right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -957,7 +957,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Pressure right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -968,7 +968,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static ElectricCapacitance operator /(ElectricCharge left, Voltage right)
         {
-            return (ElectricCapacitance) Divide(left, right);
+            return (ElectricCapacitance) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -979,7 +979,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Acceleration right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -990,7 +990,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static ElectricFluxDensity operator /(ElectricCharge left, Area right)
         {
-            return (ElectricFluxDensity) Divide(left, right);
+            return (ElectricFluxDensity) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1001,7 +1001,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, ElectricFieldStrength right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1012,7 +1012,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Area operator /(ElectricCharge left, ElectricFluxDensity right)
         {
-            return (Area) Divide(left, right);
+            return (Area) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1023,7 +1023,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Mass operator /(ElectricCharge left, Exposure right)
         {
-            return (Mass) Divide(left, right);
+            return (Mass) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1034,7 +1034,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, MagneticFieldStrength right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1045,7 +1045,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Momentum right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1056,7 +1056,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, SurfaceCurrentDensity right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1067,7 +1067,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, SurfaceTension right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1078,7 +1078,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Velocity right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1089,7 +1089,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static VolumeChargeDensity operator /(ElectricCharge left, Volume right)
         {
-            return (VolumeChargeDensity) Divide(left, right);
+            return (VolumeChargeDensity) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1100,7 +1100,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Volume operator /(ElectricCharge left, VolumeChargeDensity right)
         {
-            return (Volume) Divide(left, right);
+            return (Volume) Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1111,7 +1111,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, VolumeFlowRate right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         ///<summary>
@@ -1122,7 +1122,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static Quantity operator /(ElectricCharge left, Magnitude right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         /// <summary>
@@ -1133,7 +1133,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Quantity operator /(ElectricCharge left, Angle right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         /// <summary>
@@ -1144,7 +1144,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Quantity operator /(ElectricCharge left, SolidAngle right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         /// <summary>
@@ -1155,7 +1155,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Quantity operator /(ElectricCharge left, ElectronVolt right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
 
         /// <summary>

@@ -100,155 +100,155 @@ namespace Rendario.Common.Quantities
         }
         public static Quantity operator *(SurfaceCurrentDensity quantity, Quantity value)
         {
-            return Multiply(quantity, value);
+            return Quantity.Multiply(quantity, value);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, AmountOfSubstance right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Current right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Luminosity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Temperature right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Mass right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static MagneticFieldStrength operator *(SurfaceCurrentDensity left, Length right)
         {
-            return (MagneticFieldStrength)Multiply(left, right);
+            return (MagneticFieldStrength)Quantity.Multiply(left, right);
         }
         public static ElectricFluxDensity operator *(SurfaceCurrentDensity left, Time right)
         {
-            return (ElectricFluxDensity)Multiply(left, right);
+            return (ElectricFluxDensity)Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, ElectricCapacitance right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, ElectricCharge right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, ElectricConductance right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, ElectricResistance right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Energy right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Force right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Frequency right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static MagneticFluxDensity operator *(SurfaceCurrentDensity left, Inductance right)
         {
-            return (MagneticFluxDensity)Multiply(left, right);
+            return (MagneticFluxDensity)Quantity.Multiply(left, right);
         }
         public static SurfaceTension operator *(SurfaceCurrentDensity left, MagneticFlux right)
         {
-            return (SurfaceTension)Multiply(left, right);
+            return (SurfaceTension)Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, MagneticFluxDensity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Power right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Pressure right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Voltage right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Acceleration right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Current operator *(SurfaceCurrentDensity left, Area right)
         {
-            return (Current)Multiply(left, right);
+            return (Current)Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, ElectricFieldStrength right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, ElectricFluxDensity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Exposure right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, MagneticFieldStrength right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Momentum right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, SurfaceCurrentDensity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, SurfaceTension right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Velocity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Volume right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, VolumeChargeDensity right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, VolumeFlowRate right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Magnitude right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, Angle right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, SolidAngle right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static Quantity operator *(SurfaceCurrentDensity left, ElectronVolt right)
         {
-            return Multiply(left, right);
+            return Quantity.Multiply(left, right);
         }
         public static SurfaceCurrentDensity Divide(SurfaceCurrentDensity quantity, double value)
         {
@@ -276,155 +276,155 @@ namespace Rendario.Common.Quantities
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Quantity right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, AmountOfSubstance right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Current right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Luminosity right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Temperature right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Mass right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Length right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Time right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, ElectricCapacitance right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, ElectricCharge right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, ElectricConductance right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, ElectricResistance right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Energy right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Force right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static ElectricFluxDensity operator /(SurfaceCurrentDensity left, Frequency right)
         {
-            return (ElectricFluxDensity)Divide(left, right);
+            return (ElectricFluxDensity)Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Inductance right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, MagneticFlux right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, MagneticFluxDensity right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Power right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Pressure right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Voltage right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Acceleration right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Area right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, ElectricFieldStrength right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Frequency operator /(SurfaceCurrentDensity left, ElectricFluxDensity right)
         {
-            return (Frequency)Divide(left, right);
+            return (Frequency)Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Exposure right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, MagneticFieldStrength right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Momentum right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static double operator /(SurfaceCurrentDensity left, SurfaceCurrentDensity right)
         {
-            return (double)Divide(left, right);
+            return (double)Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, SurfaceTension right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static VolumeChargeDensity operator /(SurfaceCurrentDensity left, Velocity right)
         {
-            return (VolumeChargeDensity)Divide(left, right);
+            return (VolumeChargeDensity)Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Volume right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Velocity operator /(SurfaceCurrentDensity left, VolumeChargeDensity right)
         {
-            return (Velocity)Divide(left, right);
+            return (Velocity)Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, VolumeFlowRate right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Magnitude right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, Angle right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, SolidAngle right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static Quantity operator /(SurfaceCurrentDensity left, ElectronVolt right)
         {
-            return Divide(left, right);
+            return Quantity.Divide(left, right);
         }
         public static bool operator >(SurfaceCurrentDensity lhs, SurfaceCurrentDensity rhs)
         {
