@@ -67,7 +67,7 @@ namespace Rendario.Common.Quantities
         }
         public static ElectricResistance operator ++(ElectricResistance value)
         {
-            return new ElectricResistance(value.Value = value.Value + 1);
+            return new ElectricResistance(value.Value + 1);
         }
         #endregion
 
@@ -94,7 +94,7 @@ namespace Rendario.Common.Quantities
         }
         public static ElectricResistance operator --(ElectricResistance value)
         {
-            return new ElectricResistance(value.Value = value.Value - 1);
+            return new ElectricResistance(value.Value - 1);
         }
         #endregion
 

@@ -152,7 +152,7 @@ namespace Rendario.Common.Quantities
         /// </summary>
         public static Length operator ++(Length value)
         {
-            return new Length(value.Value = value.Value + 1);
+            return new Length(value.Value + 1);
         }
 
         #endregion
@@ -198,7 +198,7 @@ namespace Rendario.Common.Quantities
         /// </summary>
         public static Length operator --(Length value)
         {
-            return new Length(value.Value = value.Value - 1);
+            return new Length(value.Value - 1);
         }
 
         #endregion

@@ -132,7 +132,7 @@ namespace Rendario.Common.Quantities
         /// <returns></returns>
         public static MagneticFieldStrength operator ++(MagneticFieldStrength value)
         {
-            return new MagneticFieldStrength(value.Value = value.Value + 1);
+            return new MagneticFieldStrength(value.Value + 1);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace Rendario.Common.Quantities
         /// <returns></returns>
         public static MagneticFieldStrength operator --(MagneticFieldStrength value)
         {
-            return new MagneticFieldStrength(value.Value = value.Value - 1);
+            return new MagneticFieldStrength(value.Value - 1);
         }
 
         /// <summary>

@@ -145,7 +145,7 @@ namespace Rendario.Common.Quantities
 		
 		public static Pressure operator ++(Pressure value)
 		{
-			return new Pressure(value.Value = value.Value + 1);
+			return new Pressure(value.Value + 1);
 		}
 		
 		#endregion
@@ -175,7 +175,7 @@ namespace Rendario.Common.Quantities
 		
 		public static Pressure operator --(Pressure value)
 		{
-			return new Pressure(value.Value = value.Value - 1);
+			return new Pressure(value.Value - 1);
 		}
 		
 		#endregion

@@ -55,7 +55,7 @@ namespace Rendario.Common.Quantities {
         }
 
         public static Current operator ++(Current value) {
-            return new Current(value.Value += 1);
+            return new Current(value.Value + 1);
         }
 
         public static Current Subtract(Current quantityA, Current quantityB)
@@ -78,7 +78,7 @@ namespace Rendario.Common.Quantities {
         }
 
         public static Current operator --(Current value) {
-            return new Current(value.Value -= 1);
+            return new Current(value.Value - 1);
         }
 
         static readonly QuantityDimension dimension = new QuantityDimension(

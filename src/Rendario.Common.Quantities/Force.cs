@@ -111,7 +111,7 @@ namespace Rendario.Common.Quantities
         /// <param name="value">A quantity.</param>
         public static Force operator ++(Force value)
         {
-            return new Force(value.Value = value.Value + 1);
+            return new Force(value.Value + 1);
         }
         /// <summary>
         /// Subtracts two quantities.
@@ -152,7 +152,7 @@ namespace Rendario.Common.Quantities
         /// <param name="value">A quantity.</param>
         public static Force operator --(Force value)
         {
-            return new Force(value.Value = value.Value - 1);
+            return new Force(value.Value - 1);
         }
         /// <summary>
         /// Multiplies a quantity by a value.

@@ -120,7 +120,7 @@ namespace Rendario.Common.Quantities
 
 		public static Frequency operator ++(Frequency value)
 		{
-			return new Frequency(value.Value = value.Value + 1);
+			return new Frequency(value.Value + 1);
 		}
 
 		#endregion
@@ -166,7 +166,7 @@ namespace Rendario.Common.Quantities
 
 		public static Frequency operator --(Frequency value)
 		{
-			return new Frequency(value.Value = value.Value - 1);
+			return new Frequency(value.Value - 1);
 		}
 
 		#endregion

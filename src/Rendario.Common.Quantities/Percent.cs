@@ -212,7 +212,7 @@ namespace Rendario.Common.Quantities
         /// <returns>quantity + 1.0</returns>
         public static Percent operator ++(Percent value)
         {
-            Percent result = new Percent(value.Value = value.Value + 1.0);
+            Percent result = new Percent(value.Value + 1.0);
             
             return result;
         }
@@ -370,7 +370,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Percent operator --(Percent value)
         {
-            Percent result = new Percent(value.Value = value.Value - 1.0);
+            Percent result = new Percent(value.Value - 1.0);
             
             return result;
         }

@@ -106,7 +106,7 @@ namespace Rendario.Common.Quantities
         /// </summary>
         /// <param name="value"><see cref="Luminosity"/></param>
         /// <returns><see cref="Luminosity"/></returns>
-        public static Luminosity operator ++(Luminosity value) { return new Luminosity(value.Value = value.Value + 1); }
+        public static Luminosity operator ++(Luminosity value) { return new Luminosity(value.Value + 1); }
 
         /// <summary>
         /// Compute the difference between two <see cref="Luminosity"/> values. 
@@ -141,7 +141,7 @@ namespace Rendario.Common.Quantities
         /// </summary>
         /// <param name="value"><see cref="Luminosity"/></param>
         /// <returns><see cref="Luminosity"/></returns>
-        public static Luminosity operator --(Luminosity value) { return new Luminosity(value.Value = value.Value - 1); }
+        public static Luminosity operator --(Luminosity value) { return new Luminosity(value.Value - 1); }
 
         /// <summary>
         /// Scales <see cref="Luminosity"/> with a scale factor.

@@ -105,7 +105,7 @@ namespace Rendario.Common.Quantities
 		/// </summary>
         public static ElectricConductance operator ++(ElectricConductance value)
         {
-            return new ElectricConductance(value.Value = value.Value + 1);
+            return new ElectricConductance(value.Value + 1);
         }
 
 
@@ -146,7 +146,7 @@ namespace Rendario.Common.Quantities
 		/// </summary>
         public static ElectricConductance operator --(ElectricConductance value)
         {
-            return new ElectricConductance(value.Value = value.Value - 1);
+            return new ElectricConductance(value.Value - 1);
         }
 
 

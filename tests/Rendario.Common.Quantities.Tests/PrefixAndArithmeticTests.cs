@@ -42,6 +42,53 @@ namespace Rendario.Common.Quantities.Tests
         }
 
         [Fact]
+        public void IncrementAndDecrementLeaveTheOperand()
+        {
+            var length = new Length(1);
+            var old = length++;
+            Assert.Equal(1, old.Value);
+            Assert.Equal(2, length.Value);
+
+            AssertStepsLeaveOperand(new Quantity(1, Unit.Meter), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Angle(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new AmountOfSubstance(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Current(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new ElectricCapacitance(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new ElectricCharge(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new ElectricConductance(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new ElectricFieldStrength(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new ElectricFluxDensity(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new ElectricResistance(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new ElectronVolt(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Force(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Frequency(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Inductance(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Length(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Luminosity(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new MagneticFieldStrength(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new MagneticFluxDensity(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Magnitude(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Mass(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Momentum(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Percent(1, PercentType.ZeroToOne), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Power(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Pressure(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new SolidAngle(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new SurfaceCurrentDensity(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new SurfaceTension(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Voltage(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new Volume(1), x => ++x, x => --x);
+            AssertStepsLeaveOperand(new VolumeChargeDensity(1), x => ++x, x => --x);
+        }
+
+        private static void AssertStepsLeaveOperand<T>(T quantity, Func<T, T> increment, Func<T, T> decrement) where T : Quantity
+        {
+            Assert.Equal(2, increment(quantity).Value, 9);
+            Assert.Equal(0, decrement(quantity).Value, 9);
+            Assert.Equal(1, quantity.Value);
+        }
+
+        [Fact]
         public void ArithmeticOnTheBaseClassReturnsTheOperandsClass()
         {
             var difference = (Quantity)new Length(3) - (Quantity)new Length(1);

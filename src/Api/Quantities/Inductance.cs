@@ -148,7 +148,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The incremented quantity.</returns>
         public static Inductance operator ++(Inductance value)
         {
-            return new Inductance(value.Value += 1);
+            return new Inductance(value.Value + 1);
         }
 
         #endregion
@@ -208,7 +208,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The decremented quantity.</returns>
         public static Inductance operator --(Inductance value)
         {
-            return new Inductance(value.Value -= 1);
+            return new Inductance(value.Value - 1);
         }
 
         #endregion

@@ -66,7 +66,7 @@ namespace Rendario.Common.Quantities
 
         public static SurfaceTension operator ++(SurfaceTension value)
         {
-            return new SurfaceTension( value.Value = value.Value + 1);
+            return new SurfaceTension( value.Value + 1);
         }
         #endregion
         #region Substraction
@@ -96,7 +96,7 @@ namespace Rendario.Common.Quantities
 
         public static SurfaceTension operator --(SurfaceTension value)
         {
-            return new SurfaceTension( value.Value = value.Value - 1);
+            return new SurfaceTension( value.Value - 1);
         }
 		#endregion
 

@@ -269,7 +269,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>A new <see cref="Mass"/> object that contains the <paramref name="value"/> incremented by 1.</returns>
 		public static Mass operator ++(Mass value)
 		{
-			return new Mass(value.Value += 1);
+			return new Mass(value.Value + 1);
 		}
 
 		/// <summary>
@@ -323,7 +323,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>A new <see cref="Mass"/> object that contains the <paramref name="value"/> decremented by 1.</returns>
 		public static Mass operator --(Mass value)
 		{
-			return new Mass(value.Value -= 1);
+			return new Mass(value.Value - 1);
 		}
 
 		/// <summary>

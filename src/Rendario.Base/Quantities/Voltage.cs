@@ -147,7 +147,7 @@ namespace Rendario.Common.Quantities
         public static Voltage operator ++(Voltage value)
         {
             Double value2 = value.Value + 1;
-            return new Voltage(value.Value = value2);
+            return new Voltage(value2);
         }
 
         /// <summary>
@@ -202,7 +202,7 @@ namespace Rendario.Common.Quantities
         public static Voltage operator --(Voltage value)
         {
             Double value2 = value.Value - 1;
-            return new Voltage(value.Value = value2);
+            return new Voltage(value2);
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The value incremented by one.</returns>
 		public static ElectronVolt operator ++(ElectronVolt value)
 		{
-			return new ElectronVolt(value.Value = value.Value + 1);
+			return new ElectronVolt(value.Value + 1);
 		}
 
 		/// <summary>
@@ -173,7 +173,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The value decremented by one.</returns>
 		public static ElectronVolt operator --(ElectronVolt value)
 		{
-			return new ElectronVolt(value.Value = value.Value - 1);
+			return new ElectronVolt(value.Value - 1);
 		}
 
 		/// <summary>

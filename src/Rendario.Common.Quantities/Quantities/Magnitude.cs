@@ -102,8 +102,7 @@ namespace Rendario.Common.Quantities
 		/// </summary>
 		public static Magnitude operator ++(Magnitude value)
 		{
-			value.Value += 1;
-			return new Magnitude(value.Value);
+			return new Magnitude(value.Value + 1);
 		}
 		#endregion
 
@@ -146,8 +145,7 @@ namespace Rendario.Common.Quantities
 		/// </summary>
 		public static Magnitude operator --(Magnitude value)
 		{
-			value.Value -= 1;
-			return new Magnitude(value.Value);
+			return new Magnitude(value.Value - 1);
 		}
 		#endregion
 

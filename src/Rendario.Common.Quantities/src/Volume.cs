@@ -72,7 +72,7 @@ namespace Rendario.Common.Quantities
         /// </summary>
         public static Volume operator ++(Volume value)
         {
-            return new Volume(value: value.Value = value.Value + 1);
+            return new Volume(value: value.Value + 1);
         }
 
 
@@ -105,7 +105,7 @@ namespace Rendario.Common.Quantities
         /// </summary>
         public static Volume operator --(Volume value)
         {
-            return new Volume(value: value.Value = value.Value - 1);
+            return new Volume(value: value.Value - 1);
         }
 
         /// <summary>

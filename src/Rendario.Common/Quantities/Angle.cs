@@ -143,7 +143,7 @@ namespace Rendario.Common.Quantities
         public static Angle operator ++(Angle value)
         {
 
-            return new Angle(value.Value = value.Value + 1);
+            return new Angle(value.Value + 1);
 
 
         }
@@ -202,7 +202,7 @@ namespace Rendario.Common.Quantities
         public static Angle operator --(Angle value)
         {
 
-            return new Angle(value.Value = value.Value - 1);
+            return new Angle(value.Value - 1);
 
         }
 

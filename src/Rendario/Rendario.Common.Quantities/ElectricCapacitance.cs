@@ -58,7 +58,7 @@ namespace Rendario.Common.Quantities
 
         public static ElectricCapacitance operator ++(ElectricCapacitance value)
         {
-            return new ElectricCapacitance((value.Value = (value.Value + 1)));
+            return new ElectricCapacitance((value.Value + 1));
         }
 
         public static ElectricCapacitance Subtract(ElectricCapacitance quantityA, ElectricCapacitance quantityB)
@@ -82,7 +82,7 @@ namespace Rendario.Common.Quantities
 
         public static ElectricCapacitance operator --(ElectricCapacitance value)
         {
-            return new ElectricCapacitance((value.Value = (value.Value - 1)));
+            return new ElectricCapacitance((value.Value - 1));
         }
 
         public static ElectricCapacitance Multiply(ElectricCapacitance quantity, double value)

@@ -87,7 +87,7 @@ namespace Rendario.Common.Quantities
         /// <returns>Sum of the SolidAngle and value.</returns>
         public static SolidAngle operator ++(SolidAngle value)
         {
-            return new SolidAngle(value.Value = value.Value + 1);
+            return new SolidAngle(value.Value + 1);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace Rendario.Common.Quantities
         /// <returns>Difference of the value and SolidAngle, the result will be presented in FixedUnit.</returns>
         public static SolidAngle operator --(SolidAngle value)
         {
-            return new SolidAngle(value.Value = value.Value - 1);
+            return new SolidAngle(value.Value - 1);
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The quantity with the increased value.</returns>
         public static ElectricFluxDensity operator ++(ElectricFluxDensity value)
         {
-            return new ElectricFluxDensity(value.Value = value.Value + 1);
+            return new ElectricFluxDensity(value.Value + 1);
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The quantity with the decreased value.</returns>
         public static ElectricFluxDensity operator --(ElectricFluxDensity value)
         {
-            return new ElectricFluxDensity(value.Value = value.Value - 1);
+            return new ElectricFluxDensity(value.Value - 1);
         }
 
         /// <summary>

@@ -234,14 +234,14 @@ namespace Rendario.Common.Quantities
         }
 
         /// <summary>
-        /// Increment operation sets the value of the quantity to (quantity.Value = quantity.Value + 1)
+        /// Increment operation returns a new quantity with the value (quantity.Value + 1)
         /// and does not relate a dimension to it since the basequantity is a dimensionless quantity
         /// </summary>
         /// <param name="value">The quantity to increment</param>
         /// <returns>The value of the quantity + 1</returns>
         public static Quantity operator ++(Quantity value)
         {
-            return new Quantity(value.Value = value.Value + 1, value.unit);
+            return new Quantity(value.Value + 1, value.unit);
         }
 
         /// <summary>
@@ -308,13 +308,13 @@ namespace Rendario.Common.Quantities
         }
 
         /// <summary>
-        /// Decrement operation, sets the value of the quantity t0 (Quantity.Value = Quantity.Value - 1)
+        /// Decrement operation, returns a new quantity with the value (Quantity.Value - 1)
         /// </summary>
         /// <param name="value">The quantity to decrement</param>
         /// <returns>The value of the quantity decreased by 1</returns>
         public static Quantity operator --(Quantity value)
         {
-            return new Quantity(value.Value = value.Value - 1, value.unit);
+            return new Quantity(value.Value - 1, value.unit);
         }
 
         /// <summary>

@@ -116,7 +116,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The result of the value parameter incremented by one.</returns>
         public static Momentum operator ++(Momentum value)
         {            
-            return new Momentum(value.Value = value.Value + 1); 
+            return new Momentum(value.Value + 1); 
         }
 
         #endregion
@@ -170,7 +170,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The result of the value parameter incremented by one.</returns>
         public static Momentum operator --(Momentum value)
         {
-            return new Momentum(value.Value = value.Value - 1);
+            return new Momentum(value.Value - 1);
         }
 
         #endregion

@@ -130,7 +130,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The result of the value parameter incremented by one.</returns>
         public static Power operator ++(Power value)
         {            
-            return new Power(value.Value = value.Value + 1); 
+            return new Power(value.Value + 1); 
         }
 
         #endregion
@@ -184,7 +184,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The result of the value parameter incremented by one.</returns>
         public static Power operator --(Power value)
         {
-            return new Power(value.Value = value.Value - 1);
+            return new Power(value.Value - 1);
         }
 
         #endregion

@@ -151,7 +151,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static ElectricCharge operator ++(ElectricCharge value)
         {
-            return new ElectricCharge(value.Value = value.Value + 1);
+            return new ElectricCharge(value.Value + 1);
         }
 
         ///<summary>
@@ -211,7 +211,7 @@ namespace Rendario.Common.Quantities
         ///</returns>
         public static ElectricCharge operator --(ElectricCharge value)
         {
-            return new ElectricCharge(value.Value = value.Value - 1);
+            return new ElectricCharge(value.Value - 1);
         }
 
         ///<summary>

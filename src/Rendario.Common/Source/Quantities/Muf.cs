@@ -56,7 +56,7 @@ namespace Rendario.Common.Quantities
         }
         public static SurfaceCurrentDensity operator ++(SurfaceCurrentDensity value)
         {
-            return new SurfaceCurrentDensity(value.Value += 1.0);
+            return new SurfaceCurrentDensity(value.Value + 1.0);
         }
         public static SurfaceCurrentDensity Subtract(SurfaceCurrentDensity quantityA, SurfaceCurrentDensity quantityB)
         {
@@ -80,7 +80,7 @@ namespace Rendario.Common.Quantities
         }
         public static SurfaceCurrentDensity operator --(SurfaceCurrentDensity value)
         {
-            return new SurfaceCurrentDensity(value.Value -= 1.0);
+            return new SurfaceCurrentDensity(value.Value - 1.0);
         }
         public static SurfaceCurrentDensity Multiply(SurfaceCurrentDensity quantity, double value)
         {

@@ -95,7 +95,7 @@ namespace Rendario.Common.Quantities
         /// </summary>
         public static AmountOfSubstance operator ++(AmountOfSubstance value)
 		{
-			return new AmountOfSubstance(value.Value = value.Value + 1);
+			return new AmountOfSubstance(value.Value + 1);
         }
 
 		public static AmountOfSubstance Subtract(AmountOfSubstance quantityA, AmountOfSubstance quantityB) 
@@ -125,7 +125,7 @@ namespace Rendario.Common.Quantities
         /// </summary>
         public static AmountOfSubstance operator --(AmountOfSubstance value)
         {
-            return new AmountOfSubstance(value.Value = value.Value - 1);
+            return new AmountOfSubstance(value.Value - 1);
         }
 
 		public static AmountOfSubstance Multiply(AmountOfSubstance quantity, double value) 

@@ -43,7 +43,7 @@ namespace Rendario.Common.Quantities
         
         public static MagneticFluxDensity operator ++(MagneticFluxDensity value)
         {
-        	return new MagneticFluxDensity(value.Value = value.Value + 1);
+        	return new MagneticFluxDensity(value.Value + 1);
         }
 
         public static MagneticFluxDensity Subtract(MagneticFluxDensity quantityA, MagneticFluxDensity quantityB)
@@ -65,7 +65,7 @@ namespace Rendario.Common.Quantities
 
         public static MagneticFluxDensity operator --(MagneticFluxDensity value)
         {
-        	return new MagneticFluxDensity(value.Value = value.Value - 1);
+        	return new MagneticFluxDensity(value.Value - 1);
         }
 
         public static MagneticFluxDensity Multiply(MagneticFluxDensity quantity, double value)

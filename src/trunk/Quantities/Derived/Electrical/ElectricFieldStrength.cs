@@ -102,7 +102,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>a ElectricFieldStrength quantity incremented by one</returns>
 		static public ElectricFieldStrength operator ++(ElectricFieldStrength value)
 		{
-			return new ElectricFieldStrength(value.Value = value.Value + 1);
+			return new ElectricFieldStrength(value.Value + 1);
 		}
 		#endregion Addition
 
@@ -148,7 +148,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>a ElectricFieldStrength quantity</returns>
 		static public ElectricFieldStrength operator --(ElectricFieldStrength value)
 		{
-			return new ElectricFieldStrength(value.Value = value.Value - 1);
+			return new ElectricFieldStrength(value.Value - 1);
 		}
 		#endregion Subtraction
 
