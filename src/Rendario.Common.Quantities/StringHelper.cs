@@ -88,8 +88,16 @@ namespace Rendario.Common.Quantities
 					break;
 
 				default:
-					int.TryParse(symbol.ToCharArray().Last().ToString(), out exponent);
+					if (!int.TryParse(symbol.ToCharArray().Last().ToString(), out exponent))
+					{
+						exponent = 1;
+					}
 					break;
+			}
+
+			if (symbol.EndsWith(SuperscriptMinus + lastChar))
+			{
+				exponent = -exponent;
 			}
 
 			return exponent;                                              
@@ -109,7 +117,7 @@ namespace Rendario.Common.Quantities
 				case SuperscriptOne:
 				case SuperscriptTwo:
 				case SuperscriptThree:
-					retVal = symbol.Substring(0, symbol.Length - 1);
+					retVal = symbol.Substring(0, symbol.Length - 1).TrimEnd(SuperscriptMinus[0]);
 					break;
 
 				default:

@@ -185,7 +185,7 @@ namespace Rendario.Common.Types
 			var siPrefix = FindSIPrefix(unit, value, MinimumSIPrefix, SIPrefix.Tera, significantDigits);
 			string siPrefixAsString = SymbolFromPrefix(siPrefix);
 			value = value / FactorFromPrefix(siPrefix, unit.PrefixExponent);
-			var numberOfFractionalDigits = Math.Abs(significantDigits - (int)Math.Floor(Math.Log10(Math.Abs(value))) - 1);
+			var numberOfFractionalDigits = Math.Abs(significantDigits - (int)Math.Floor(Math.Log10((value.CompareTo(0.0) == 0) ? 1 : Math.Abs(value))) - 1);
 			return string.Format("{0:F" + numberOfFractionalDigits + "} ", value) + siPrefixAsString + unit.Symbol;
 		}
 

@@ -39,6 +39,14 @@ namespace Rendario.Common.Quantities.Tests
             AssertQuantity<DerivedQuantity>(6, "6 m·kg", new Length(2) * new Mass(3));
             AssertQuantity<DerivedQuantity>(6, "6 cd·m", new Luminosity(2) * new Length(3));
 
+            // Repeated and cancelled symbols
+            Quantity metre = new Length(1), kilogram = new Mass(1), ampere = new Current(1), second = new Time(1);
+            Assert.Equal("kg²", (kilogram * kilogram).Unit.Symbol);
+            Assert.Equal("m²·kg", (metre * kilogram * metre).Unit.Symbol);
+            Assert.Equal("kg/A", (metre * kilogram / (metre * ampere)).Unit.Symbol);
+            Assert.Equal("kg·A/s", (kilogram * kilogram * ampere / (kilogram * second)).Unit.Symbol);
+            Assert.Equal("m·kg", (metre * metre * kilogram / metre).Unit.Symbol);
+
             // Dimensionless results name no class
             double ratio = new Length(6) / new Length(3);
             Assert.Equal(2, ratio);

@@ -193,8 +193,12 @@ namespace Rendario.Common.Quantities
                 switch (addTo.Substring(tagPos, 1))
                 {
                     case "¹":
+                        oldExponent = 1;
+                        break;
+
                     case "·":
                         oldExponent = 1;
+                        removeLength = 0;
                         break;
 
                     case "²":
@@ -265,12 +269,12 @@ namespace Rendario.Common.Quantities
                 return;
             }
 
-            foreach (var symbolNum in unitNumerator.Split(new string[] { "·" }, StringSplitOptions.None))
+            foreach (var symbolNum in unitNumerator.Split(new string[] { "·" }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var sNum = StringHelper.GetSymbolFromString(symbolNum);
                 var eNum = StringHelper.GetExponentFromString(symbolNum);
 
-                foreach (var symbolDenom in unitDenominator.Split(new string[] { "·" }, StringSplitOptions.None))
+                foreach (var symbolDenom in unitDenominator.Split(new string[] { "·" }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     var sDen = StringHelper.GetSymbolFromString(symbolDenom);
                     var eDen = StringHelper.GetExponentFromString(symbolDenom);
@@ -288,7 +292,7 @@ namespace Rendario.Common.Quantities
                         var i = unitDenominator.LastIndexOf(symbolDenom);
                         unitDenominator = unitDenominator.Remove(i, symbolDenom.Length);
 
-                        if (!string.IsNullOrEmpty(unitDenominator) && unitDenominator.Substring(i -= 1, 1) == "·")
+                        if (!string.IsNullOrEmpty(unitDenominator) && unitDenominator.Substring(i > 0 ? i -= 1 : i, 1) == "·")
                         { 
                             unitDenominator = unitDenominator.Remove(i, 1);
                         }
@@ -301,7 +305,7 @@ namespace Rendario.Common.Quantities
                         var i = unitNumerator.LastIndexOf(symbolNum);
                         unitNumerator = unitNumerator.Remove(i, symbolNum.Length);
 
-                        if (!string.IsNullOrEmpty(unitNumerator) && unitNumerator.Substring(i -= 1, 1) == "·")
+                        if (!string.IsNullOrEmpty(unitNumerator) && unitNumerator.Substring(i > 0 ? i -= 1 : i, 1) == "·")
                         {
                             unitNumerator = unitNumerator.Remove(i, 1);
                         }
@@ -312,7 +316,7 @@ namespace Rendario.Common.Quantities
                         var i = unitNumerator.LastIndexOf(symbolNum);
                         unitNumerator = unitNumerator.Remove(i, symbolNum.Length);
 
-                        if (!string.IsNullOrEmpty(unitNumerator) && unitNumerator.Substring(i -= 1, 1) == "·")
+                        if (!string.IsNullOrEmpty(unitNumerator) && unitNumerator.Substring(i > 0 ? i -= 1 : i, 1) == "·")
                         {
                             unitNumerator = unitNumerator.Remove(i, 1);
                         }
@@ -320,7 +324,7 @@ namespace Rendario.Common.Quantities
                         i = unitDenominator.LastIndexOf(symbolDenom);
                         unitDenominator = unitDenominator.Remove(i, symbolDenom.Length);
 
-                        if (!string.IsNullOrEmpty(unitDenominator) && unitDenominator.Substring(i -= 1, 1) == "·")
+                        if (!string.IsNullOrEmpty(unitDenominator) && unitDenominator.Substring(i > 0 ? i -= 1 : i, 1) == "·")
                         {
                             unitDenominator = unitDenominator.Remove(i, 1);
                         }
