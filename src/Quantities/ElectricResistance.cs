@@ -523,7 +523,10 @@ namespace Rendario.Common.Quantities
     if (reader == null) return;
 
     var innerXml = reader.ReadString();
-    reader.ReadEndElement();
+    if (reader.IsEmptyElement)
+        reader.Read();
+    else
+        reader.ReadEndElement();
     if (string.IsNullOrEmpty(innerXml)) return;
     Value = double.Parse(innerXml, CultureInfo.InvariantCulture);
 }

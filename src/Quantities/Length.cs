@@ -1032,7 +1032,10 @@ namespace Rendario.Common.Quantities
 
             var result = reader.ReadString();
 
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+                reader.Read();
+            else
+                reader.ReadEndElement();
             if (String.IsNullOrEmpty(result))
                 return;
 

@@ -1238,7 +1238,14 @@ namespace Rendario.Common.Quantities
             }
 
             string content = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+            }
+            else
+            {
+                reader.ReadEndElement();
+            }
             if (String.IsNullOrEmpty(content))
             {
                 return;

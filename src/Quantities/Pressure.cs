@@ -684,7 +684,10 @@ namespace Rendario.Common.Quantities
 				return;
 			
 			string val = reader.ReadString();
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+				reader.Read();
+			else
+				reader.ReadEndElement();
 			
 			if (string.IsNullOrEmpty(val))
 				return;

@@ -122,7 +122,11 @@ namespace Rendario.Common.Quantities {
                 return;
             }
             String valueString = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement) {
+                reader.Read();
+            } else {
+                reader.ReadEndElement();
+            }
             if (String.IsNullOrEmpty(valueString)) {
                 return;
             }

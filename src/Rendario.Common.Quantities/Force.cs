@@ -1023,7 +1023,10 @@ namespace Rendario.Common.Quantities
             string elementValue = reader.ReadString();
 
             // read end element - we have read it manually
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+                reader.Read();
+            else
+                reader.ReadEndElement();
 
             // if there is no value, the value already has NaN value
             if (String.IsNullOrEmpty(elementValue))

@@ -738,7 +738,14 @@ namespace Rendario.Common.Quantities
 				return;
 			}
 			String val = reader.ReadString();
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+			{
+				reader.Read();
+			}
+			else
+			{
+				reader.ReadEndElement();
+			}
 			if (String.IsNullOrEmpty(val))
 			{
 				return;

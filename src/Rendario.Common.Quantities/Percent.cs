@@ -553,6 +553,7 @@ namespace Rendario.Common.Quantities
 
             if (string.IsNullOrEmpty(valueString))
             {
+                reader.Read();
                 return;
             }
 

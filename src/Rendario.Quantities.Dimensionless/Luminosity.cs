@@ -876,7 +876,10 @@ namespace Rendario.Common.Quantities
         {
             if (reader == null) return;
             string valStr = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+                reader.Read();
+            else
+                reader.ReadEndElement();
             if (string.IsNullOrEmpty(valStr)) return;
             this.Value = Double.Parse(valStr, CultureInfo.InvariantCulture);
         }

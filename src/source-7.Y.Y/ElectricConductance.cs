@@ -623,7 +623,10 @@ namespace Rendario.Common.Quantities
 			if(reader == null)
 				return;
 			string str = reader.ReadString();
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+				reader.Read();
+			else
+				reader.ReadEndElement();
 			if(String.IsNullOrEmpty(str))
 				return;
 			Value = Double.Parse(str, System.Globalization.CultureInfo.InvariantCulture);

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Xml;
 using System.Xml.Serialization;
 using Rendario.Common.Quantities;
 using Rendario.Common.Types;
@@ -20,6 +22,11 @@ namespace Rendario.Common.Quantities.Tests
             Assert.Equal(101325.024, new Pressure(760, PressureUnit.Torr).Value, 9);
             Assert.Equal(760, new Pressure(101325.024).GetValue(PressureUnit.Torr), 9);
             Assert.Equal(101325.024, ConvertHelper.ConvertPressureFromTorrToPascal(760), 9);
+
+            Energy joules = new ElectronVolt(2);
+            Assert.Equal(3.20435292E-19, joules.Value, 1e-30);
+            ElectronVolt electronVolts = new Energy(3.20435292E-19);
+            Assert.Equal(2, electronVolts.Value, 12);
         }
 
         [Fact]
@@ -38,6 +45,21 @@ namespace Rendario.Common.Quantities.Tests
             var plain = XmlRoundTrip(new Quantity(2.5, Unit.Meter));
             Assert.Equal(2.5, plain.Value);
             Assert.Equal(Unit.Meter, plain.Unit);
+
+            // NaN is written as an empty element
+            Assert.Equal(Unit.Meter, XmlRoundTrip(new Quantity(double.NaN, Unit.Meter)).Unit);
+            foreach (var type in typeof(Quantity).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(Quantity)) && t.GetConstructor(Type.EmptyTypes) != null))
+            {
+                Assert.True(double.IsNaN(XmlRoundTrip((Quantity)Activator.CreateInstance(type)).Value), type.Name);
+            }
+
+            var percent = new Percent();
+            using (var reader = XmlReader.Create(new StringReader("<r><p /><q /></r>")))
+            {
+                reader.ReadToFollowing("p");
+                percent.ReadXml(reader);
+                Assert.Equal("q", reader.LocalName);
+            }
         }
 
         [Fact]
@@ -56,7 +78,7 @@ namespace Rendario.Common.Quantities.Tests
 
         private static T XmlRoundTrip<T>(T quantity)
         {
-            var serializer = new XmlSerializer(typeof(T));
+            var serializer = new XmlSerializer(quantity.GetType());
             using (var writer = new StringWriter())
             {
                 serializer.Serialize(writer, quantity);

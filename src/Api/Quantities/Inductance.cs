@@ -1283,7 +1283,14 @@ namespace Rendario.Common.Quantities
                 return;
 		    }
 		    string s = reader.ReadString();
-		    reader.ReadEndElement();
+		    if (reader.IsEmptyElement)
+		    {
+		        reader.Read();
+		    }
+		    else
+		    {
+		        reader.ReadEndElement();
+		    }
 			if (String.IsNullOrEmpty(s))
 			{
 				return;

@@ -1218,7 +1218,10 @@ namespace Rendario.Common.Quantities
 		{
 			if (reader == null) return;
 			string value = reader.ReadString();
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+				reader.Read();
+			else
+				reader.ReadEndElement();
 			if (string.IsNullOrEmpty(value)) return;
 			this.Value = double.Parse(value, CultureInfo.InvariantCulture);
 		}

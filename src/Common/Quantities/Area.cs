@@ -462,7 +462,10 @@ namespace Rendario.Common.Quantities
 			if (reader == null) return;
 
 			string s = reader.ReadString();
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+				reader.Read();
+			else
+				reader.ReadEndElement();
 			if (string.IsNullOrEmpty(s)) return;
 
 			this.Value = double.Parse(s, System.Globalization.CultureInfo.InvariantCulture);

@@ -1025,7 +1025,7 @@ namespace Rendario.Common.Quantities
         {
             if (reader == null) { return; }
             string value = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement) { reader.Read(); } else { reader.ReadEndElement(); }
             if (String.IsNullOrEmpty(value)) { return; }
             this.Value = Double.Parse(value, CultureInfo.InvariantCulture);
         }

@@ -1176,7 +1176,10 @@ namespace Rendario.Common.Quantities
         {
             if (reader == null) return;
             string strValue = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+                reader.Read();
+            else
+                reader.ReadEndElement();
             if (string.IsNullOrEmpty(strValue)) return;
             Value = double.Parse(strValue, CultureInfo.InvariantCulture);       
         }

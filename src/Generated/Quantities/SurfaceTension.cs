@@ -639,7 +639,10 @@ namespace Rendario.Common.Quantities
                 return;
 
             string val = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+                reader.Read();
+            else
+                reader.ReadEndElement();
             
             if (String.IsNullOrEmpty(val))
                 return;

@@ -965,7 +965,14 @@ namespace Rendario.Common.Quantities
 
 			string valueString = reader.ReadString();
 
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+			{
+				reader.Read();
+			}
+			else
+			{
+				reader.ReadEndElement();
+			}
 
 			if (string.IsNullOrEmpty(valueString))
 			{

@@ -548,7 +548,10 @@ namespace Rendario.Common.Quantities
         public override void ReadXml(XmlReader reader) {
             if (reader == null) return;
             string value = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+                reader.Read();
+            else
+                reader.ReadEndElement();
             if (String.IsNullOrEmpty(value)) return;
             Value = Double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
         }

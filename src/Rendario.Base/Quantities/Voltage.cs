@@ -1267,7 +1267,14 @@ namespace Rendario.Common.Quantities
             }
 
             String value = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+            }
+            else
+            {
+                reader.ReadEndElement();
+            }
 
             if (String.IsNullOrEmpty(value))
             {

@@ -1222,7 +1222,10 @@ namespace Rendario.Common.Quantities
 			if (reader == null)
 				return;
 			var val = reader.ReadString();
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+				reader.Read();
+			else
+				reader.ReadEndElement();
 			if (string.IsNullOrEmpty(val))
 				return;
 			Value = double.Parse(val, System.Globalization.CultureInfo.InvariantCulture);
@@ -1265,7 +1268,7 @@ namespace Rendario.Common.Quantities
         {
             if (eV == null)
                 throw new ArgumentNullException("eV");
-            return new Energy(eV.Value / PhysicalConstants.ElementaryCharge.Value);
+            return new Energy(eV.Value * PhysicalConstants.ElementaryCharge.Value);
         }
 
         /// <summary>
@@ -1278,7 +1281,7 @@ namespace Rendario.Common.Quantities
         {
             if (energy == null)
                 throw new ArgumentNullException("energy");
-            return new ElectronVolt(energy.Value * PhysicalConstants.ElementaryCharge.Value);
+            return new ElectronVolt(energy.Value / PhysicalConstants.ElementaryCharge.Value);
         }
     }
 }

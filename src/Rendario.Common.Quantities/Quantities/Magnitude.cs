@@ -915,7 +915,10 @@ namespace Rendario.Common.Quantities
 			if (reader == null) return;
 
 			string tmp = reader.ReadString();
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+				reader.Read();
+			else
+				reader.ReadEndElement();
 
 			if (string.IsNullOrEmpty(tmp)) return;
 

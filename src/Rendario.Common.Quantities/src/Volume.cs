@@ -622,7 +622,7 @@ namespace Rendario.Common.Quantities
 
             string doubleString = reader.ReadString();
 
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement) { reader.Read(); } else { reader.ReadEndElement(); }
 
             if (!string.IsNullOrEmpty(doubleString)) { this.Value = double.Parse(doubleString, CultureInfo.InvariantCulture); }
         }

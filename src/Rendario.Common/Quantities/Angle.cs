@@ -1420,7 +1420,14 @@ namespace Rendario.Common.Quantities
 
             string value = reader.ReadString();
 
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+            }
+            else
+            {
+                reader.ReadEndElement();
+            }
 
             if (string.IsNullOrEmpty(value))
             {

@@ -565,7 +565,10 @@ namespace Rendario.Common.Quantities
             if (reader == null)
                 return;
             string val = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+                reader.Read();
+            else
+                reader.ReadEndElement();
             if (string.IsNullOrEmpty(val))
                 return;
             this.Value = double.Parse(val, CultureInfo.InvariantCulture);

@@ -1400,7 +1400,10 @@ namespace Rendario.Common.Quantities
         {
             if (reader == null) return;
             String tempDouble = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+                reader.Read();
+            else
+                reader.ReadEndElement();
             if (string.IsNullOrEmpty(tempDouble)) { return; }
 
             Value = double.Parse(tempDouble, System.Globalization.CultureInfo.InvariantCulture);

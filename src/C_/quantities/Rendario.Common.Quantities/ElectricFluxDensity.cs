@@ -1216,7 +1216,7 @@ namespace Rendario.Common.Quantities
 
             // Read value
             String valueString = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement) { reader.Read(); } else { reader.ReadEndElement(); }
 
             if (string.IsNullOrEmpty(valueString)) { return; }
 

@@ -1083,7 +1083,14 @@ namespace Rendario.Common.Quantities
 
 			var val = reader.ReadString();
 
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+			{
+				reader.Read();
+			}
+			else
+			{
+				reader.ReadEndElement();
+			}
 
 			if (String.IsNullOrEmpty(val))
 			{

@@ -852,7 +852,14 @@ namespace Rendario.Common.Quantities
             Unit = new Unit(reader["unit"], Exponent);
 
             string value = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+            }
+            else
+            {
+                reader.ReadEndElement();
+            }
 
             if (string.IsNullOrEmpty(value))
             {

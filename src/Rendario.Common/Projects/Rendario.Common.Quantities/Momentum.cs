@@ -1260,7 +1260,14 @@ namespace Rendario.Common.Quantities
                 return;
             }
             string value = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+            }
+            else
+            {
+                reader.ReadEndElement();
+            }
             if (string.IsNullOrEmpty(value))
             {
                 return;

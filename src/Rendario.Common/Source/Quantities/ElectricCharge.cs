@@ -1282,7 +1282,14 @@ namespace Rendario.Common.Quantities
 
 
             var stringValue = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+            }
+            else
+            {
+                reader.ReadEndElement();
+            }
 
             if (String.IsNullOrEmpty(stringValue)) return;
 

@@ -477,7 +477,14 @@ namespace Rendario.Common.Quantities
                 return;
             }
             string text = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement)
+            {
+                reader.Read();
+            }
+            else
+            {
+                reader.ReadEndElement();
+            }
             if (string.IsNullOrEmpty(text))
             {
                 return;

@@ -603,7 +603,10 @@ namespace Rendario.Common.Quantities
       if (reader == null)
         return;
       String str = reader.ReadString();
-      reader.ReadEndElement();
+      if (reader.IsEmptyElement)
+          reader.Read();
+      else
+          reader.ReadEndElement();
       if (String.IsNullOrEmpty(str))
         return;
       this.Value = Double.Parse(str, System.Globalization.CultureInfo.InvariantCulture);

@@ -573,7 +573,10 @@ namespace Rendario.Common.Quantities
 
 			string value = reader.ReadString();
 
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+				reader.Read();
+			else
+				reader.ReadEndElement();
 
 			if(String.IsNullOrEmpty(value))
 				return;

@@ -537,7 +537,7 @@ namespace Rendario.Common.Quantities
         {
             if (reader == null) { return; }
             string serialized = reader.ReadString();
-            reader.ReadEndElement();
+            if (reader.IsEmptyElement) { reader.Read(); } else { reader.ReadEndElement(); }
             if (String.IsNullOrEmpty(serialized)) { return; }
             this.Value = double.Parse(serialized, System.Globalization.CultureInfo.InvariantCulture);
         }

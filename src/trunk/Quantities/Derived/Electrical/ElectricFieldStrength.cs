@@ -1190,7 +1190,14 @@ namespace Rendario.Common.Quantities
 			}
 
 			string value = reader.ReadString();
-			reader.ReadEndElement();
+			if (reader.IsEmptyElement)
+			{
+				reader.Read();
+			}
+			else
+			{
+				reader.ReadEndElement();
+			}
 
 			if (String.IsNullOrEmpty(value))
 			{
