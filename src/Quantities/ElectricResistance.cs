@@ -105,7 +105,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new ElectricResistance(quantity.Value * value);
+            return new ElectricResistance(quantity.Value * value, quantity.Exponent);
         }
         public static ElectricResistance operator *(ElectricResistance quantity, double value)
         {
@@ -284,7 +284,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new ElectricResistance(quantity.Value / value);
+            return new ElectricResistance(quantity.Value / value, quantity.Exponent);
         }
         public static Quantity Divide(double value, ElectricResistance quantity)
         {

@@ -217,7 +217,7 @@ namespace Rendario.Common.Quantities
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new Length(quantity.Value* value);
+            return new Length(quantity.Value* value, quantity.Exponent);
         }
 
         /// <summary>
@@ -559,7 +559,7 @@ namespace Rendario.Common.Quantities
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new Length(quantity.Value / value);
+            return new Length(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

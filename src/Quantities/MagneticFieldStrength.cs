@@ -199,7 +199,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new MagneticFieldStrength(quantity.Value * value);
+            return new MagneticFieldStrength(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -655,7 +655,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantity");
             }
 
-            return new MagneticFieldStrength(quantity.Value / value);
+            return new MagneticFieldStrength(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

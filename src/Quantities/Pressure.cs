@@ -187,7 +187,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 			
-			return new Pressure(quantity.Value * value);
+			return new Pressure(quantity.Value * value, quantity.Exponent);
 		}
 
 		public static Pressure operator *(Pressure quantity, double value)
@@ -399,7 +399,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 			
-			return new Pressure(quantity.Value / value);
+			return new Pressure(quantity.Value / value, quantity.Exponent);
 		}
 		
 		public static Quantity Divide(double value, Pressure quantity)

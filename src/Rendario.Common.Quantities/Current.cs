@@ -506,7 +506,7 @@ namespace Rendario.Common.Quantities {
             if (quantity == null) {
                 throw new ArgumentNullException("quantity");
             }
-            return new Current(quantity.Value / value);
+            return new Current(quantity.Value / value, quantity.Exponent);
         }
 
         public static Quantity Divide(double value, Current quantity) {
@@ -522,7 +522,7 @@ namespace Rendario.Common.Quantities {
             if (quantity == null) {
                 throw new ArgumentNullException("quantity");
             }
-            return new Current(quantity.Value * value);
+            return new Current(quantity.Value * value, quantity.Exponent);
         }
         // Static Fields for Users
 

@@ -163,7 +163,7 @@ namespace Rendario.Common.Quantities
         {
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
-            return new Force(quantity.Value * value);
+            return new Force(quantity.Value * value, quantity.Exponent);
         }
         /// <summary>
         /// Multiplies a quantity by a value.
@@ -541,7 +541,7 @@ namespace Rendario.Common.Quantities
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new Force(quantity.Value / value);
+            return new Force(quantity.Value / value, quantity.Exponent);
         }
         /// <summary>
         /// Divides a value by a quantity.

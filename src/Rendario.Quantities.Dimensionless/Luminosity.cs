@@ -153,7 +153,7 @@ namespace Rendario.Common.Quantities
         public static Luminosity Multiply(Luminosity quantity, double value)
         {
                      if (quantity == null) { throw new ArgumentNullException("quantity"); }
-            return new Luminosity(quantity.Value * value);
+            return new Luminosity(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace Rendario.Common.Quantities
         public static Luminosity Power(Luminosity quantity, double power)
         {
                      if (quantity == null) { throw new ArgumentNullException("quantity"); }
-            return new Luminosity(Math.Pow(quantity.Value, power));
+            return new Luminosity(Math.Pow(quantity.Value, power), (int)(quantity.Exponent * power));
         }
 
         /// <summary>
@@ -460,7 +460,7 @@ namespace Rendario.Common.Quantities
         public static Luminosity Divide(Luminosity quantity, double value)
         {
                      if (quantity == null) { throw new ArgumentNullException("quantity"); }
-            return new Luminosity(quantity.Value / value);
+            return new Luminosity(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

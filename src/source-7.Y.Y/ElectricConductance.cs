@@ -158,7 +158,7 @@ namespace Rendario.Common.Quantities
             if(quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new ElectricConductance(quantity.Value * value);
+            return new ElectricConductance(quantity.Value * value, quantity.Exponent);
         }
 
 
@@ -343,7 +343,7 @@ namespace Rendario.Common.Quantities
             if(quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new ElectricConductance(quantity.Value / value);
+            return new ElectricConductance(quantity.Value / value, quantity.Exponent);
         }
 
 

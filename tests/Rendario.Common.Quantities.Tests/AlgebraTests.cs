@@ -65,6 +65,15 @@ namespace Rendario.Common.Quantities.Tests
             Assert.Equal("s/m", slowness.Unit.Symbol);
 
             AssertQuantity<DerivedQuantity>(8, "8 m³", new Length(2).Pow(3));
+
+            // Scaling keeps the exponent, a power raises it
+            var perMole = (AmountOfSubstance)new AmountOfSubstance(2).Invert();
+            Assert.Equal(-1, (perMole * 4).Exponent);
+            Assert.Equal(-1, (perMole / 4).Exponent);
+            Assert.Equal(-1, ((Length)inverted * 2).Exponent);
+            var squared = Luminosity.Power(new Luminosity(2), 2);
+            Assert.Equal(4, squared.Value);
+            Assert.Equal(new Luminosity(1).Dimension * 2, squared.Dimension);
         }
 
         [Fact]

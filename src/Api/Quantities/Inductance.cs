@@ -227,7 +227,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new Inductance(quantity.Value * value);
+            return new Inductance(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -690,7 +690,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new Inductance(quantity.Value / value);
+            return new Inductance(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

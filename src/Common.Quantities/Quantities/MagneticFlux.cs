@@ -182,7 +182,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 
-			return new MagneticFlux((double)(quantity.Value * value));
+			return new MagneticFlux((double)(quantity.Value * value), quantity.Exponent);
 		}
 
 		/// <summary>
@@ -641,7 +641,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 
-			return new MagneticFlux((double)(quantity.Value / value));
+			return new MagneticFlux((double)(quantity.Value / value), quantity.Exponent);
 		}
 
 		/// <summary>

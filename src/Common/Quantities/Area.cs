@@ -16,7 +16,7 @@ namespace Rendario.Common.Quantities
 
 		#region Constructors
 		public Area(double value, SIPrefix prefix) : this(ConvertHelper.ConvertToMainUnit(value, prefix, 2)) {}
-		internal Area(double value, SIPrefix prefix, int exponent) : this(ConvertHelper.ConvertToMainUnit(value, prefix, 2 + exponent), exponent) {}
+		internal Area(double value, SIPrefix prefix, int exponent) : this(ConvertHelper.ConvertToMainUnit(value, prefix, 2 * exponent), exponent) {}
 		public Area() : this(double.NaN) {}
 		internal Area(int exponent) : this(double.NaN, exponent) {} // This is for creating NaN value derived from length.
 		public Area(double value) : this(value, 1) {}
@@ -73,7 +73,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 
-			return new Area(quantity.Value * value);
+			return new Area(quantity.Value * value, quantity.Exponent);
 		}
 		static public Area operator *(Area quantity, double value)
 		{
@@ -240,7 +240,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 
-			return new Area(quantity.Value / value);
+			return new Area(quantity.Value / value, quantity.Exponent);
 		}
 		static public Quantity Divide(double value, Area quantity)
 		{

@@ -302,7 +302,7 @@ namespace Rendario.Common.Quantities
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new Energy(quantity.Value * value);
+            return new Energy(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -581,7 +581,7 @@ namespace Rendario.Common.Quantities
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new Energy(quantity.Value / value);
+            return new Energy(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

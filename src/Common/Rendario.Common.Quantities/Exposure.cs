@@ -271,7 +271,7 @@ namespace Rendario.Common.Quantities
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new Exposure(quantity.Value * value);
+            return new Exposure(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -550,7 +550,7 @@ namespace Rendario.Common.Quantities
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
 
-            return new Exposure(quantity.Value / value);
+            return new Exposure(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

@@ -172,7 +172,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantity");
             }
             
-            return new Velocity(quantity.Value * value);
+            return new Velocity(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -624,7 +624,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantity");
             }
             
-            return new Velocity(quantity.Value / value);
+            return new Velocity(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

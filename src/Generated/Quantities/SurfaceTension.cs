@@ -107,7 +107,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new SurfaceTension(quantity.Value * value);
+            return new SurfaceTension(quantity.Value * value, quantity.Exponent);
         }
 
          public static SurfaceTension operator *(SurfaceTension quantity, double value)
@@ -317,7 +317,7 @@ namespace Rendario.Common.Quantities
 			{
 				throw new ArgumentNullException("quantity");
 			}
-			return new SurfaceTension(quantity.Value / value);
+			return new SurfaceTension(quantity.Value / value, quantity.Exponent);
 		}
 		
 		public static Quantity Divide(double value,SurfaceTension quantity)

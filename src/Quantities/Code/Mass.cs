@@ -343,7 +343,7 @@ namespace Rendario.Common.Quantities
 				throw new ArgumentNullException("quantity");
 			}
 
-			return new Mass(quantity.Value * value);
+			return new Mass(quantity.Value * value, quantity.Exponent);
 		}
 
 		/// <summary>
@@ -585,7 +585,7 @@ namespace Rendario.Common.Quantities
 				throw new ArgumentNullException("quantity");
 			}
 
-			return new Mass(quantity.Value / value);
+			return new Mass(quantity.Value / value, quantity.Exponent);
 		}
 
 		/// <summary>

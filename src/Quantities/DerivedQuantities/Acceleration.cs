@@ -81,7 +81,7 @@ namespace Rendario.Common.Quantities
 		{
 			if(quantity == null)
 				throw new ArgumentNullException("quantity");
-			return new Acceleration(quantity.Value * value);
+			return new Acceleration(quantity.Value * value, quantity.Exponent);
 		}
 
 		public static Acceleration operator *(Acceleration quantity, double value)
@@ -288,7 +288,7 @@ namespace Rendario.Common.Quantities
 		{
 			if(quantity == null)
 				throw new ArgumentNullException("quantity");
-			return new Acceleration(quantity.Value / value);
+			return new Acceleration(quantity.Value / value, quantity.Exponent);
 		}
 
 		public static Quantity Divide(double value, Acceleration quantity)

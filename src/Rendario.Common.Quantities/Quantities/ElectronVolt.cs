@@ -186,7 +186,7 @@ namespace Rendario.Common.Quantities
 		{
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
-			return new ElectronVolt(quantity.Value * value);
+			return new ElectronVolt(quantity.Value * value, quantity.Exponent);
 		}
 
 		/// <summary>
@@ -628,7 +628,7 @@ namespace Rendario.Common.Quantities
 		{
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
-			return new ElectronVolt(quantity.Value / value);
+			return new ElectronVolt(quantity.Value / value, quantity.Exponent);
 		}
 
 		/// <summary>

@@ -159,7 +159,7 @@ namespace Rendario.Common.Quantities
 		{
 			if (quantity == null) throw new ArgumentNullException("quantity");
 
-			return new Magnitude(quantity.Value * value);
+			return new Magnitude(quantity.Value * value, quantity.Exponent);
 		}
 
 		/// <summary>
@@ -487,7 +487,7 @@ namespace Rendario.Common.Quantities
 		{
 			if (quantity == null) throw new ArgumentNullException("quantity");
 
-			return new Magnitude(quantity.Value / value);
+			return new Magnitude(quantity.Value / value, quantity.Exponent);
 		}
 
 		/// <exception cref="ArgumentNullException">If given magnitude is null.</exception>

@@ -18,7 +18,7 @@ namespace Rendario.Common.Quantities
             : this(ConvertHelper.ConvertToMainUnit(value, prefix, 3), 1) { }
 
         internal Volume(double value, SIPrefix prefix, int exponent)
-            : this(ConvertHelper.ConvertToMainUnit(value, prefix, 3 + exponent), exponent) { }
+            : this(ConvertHelper.ConvertToMainUnit(value, prefix, 3 * exponent), exponent) { }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="Volume"/> class.
@@ -115,7 +115,7 @@ namespace Rendario.Common.Quantities
         {
             if (quantity == null) { throw new ArgumentNullException("quantity"); }
 
-            return new Volume(quantity.Value * value);
+            return new Volume(quantity.Value * value, quantity.Exponent);
         }
 
         public static Volume operator *(Volume quantity, double value)
@@ -330,7 +330,7 @@ namespace Rendario.Common.Quantities
         {
             if (quantity == null) { throw new ArgumentNullException("quantity"); }
 
-            return new Volume(quantity.Value / value);
+            return new Volume(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

@@ -220,7 +220,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantity");
             }
 
-            return new Angle(quantity.Value * value);
+            return new Angle(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -709,7 +709,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantity");
             }
 
-            return new Angle(quantity.Value / value);
+            return new Angle(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

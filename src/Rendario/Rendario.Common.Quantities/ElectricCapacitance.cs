@@ -89,7 +89,7 @@ namespace Rendario.Common.Quantities
         {
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
-            return new ElectricCapacitance((quantity.Value * value));
+            return new ElectricCapacitance((quantity.Value * value), quantity.Exponent);
         }
 
         public static ElectricCapacitance operator *(ElectricCapacitance quantity, double value)
@@ -296,7 +296,7 @@ namespace Rendario.Common.Quantities
         {
             if (quantity == null)
                 throw new ArgumentNullException("quantity");
-            return new ElectricCapacitance((quantity.Value / value));
+            return new ElectricCapacitance((quantity.Value / value), quantity.Exponent);
         }
 
         public static Quantity Divide(double value, ElectricCapacitance quantity)

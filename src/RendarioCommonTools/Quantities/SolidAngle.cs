@@ -143,7 +143,7 @@ namespace Rendario.Common.Quantities
         public static SolidAngle Multiply(SolidAngle quantity, double value)
         {
             if (quantity == null) { throw new ArgumentNullException("quantity"); }
-            return new SolidAngle(quantity.Value * value);
+            return new SolidAngle(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -698,7 +698,7 @@ namespace Rendario.Common.Quantities
         public static SolidAngle Divide(SolidAngle quantity, double value)
         {
             if (quantity == null) { throw new ArgumentNullException("quantity"); }
-            return new SolidAngle((quantity.Value / value));
+            return new SolidAngle((quantity.Value / value), quantity.Exponent);
         }
 
         /// <summary>

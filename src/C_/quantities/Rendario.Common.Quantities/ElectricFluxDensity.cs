@@ -176,7 +176,7 @@ namespace Rendario.Common.Quantities
             // Check for null.
             if (quantity == null) { throw new ArgumentNullException("quantity"); }
 
-            return new ElectricFluxDensity(quantity.Value * value);
+            return new ElectricFluxDensity(quantity.Value * value, quantity.Exponent);
         }
         /// <summary>
         /// Multiplies a quantity by a number.
@@ -628,7 +628,7 @@ namespace Rendario.Common.Quantities
             // Check for null.
             if (quantity == null) { throw new ArgumentNullException("quantity"); }
 
-            return new ElectricFluxDensity(quantity.Value / value);
+            return new ElectricFluxDensity(quantity.Value / value, quantity.Exponent);
         }
         /// <summary>
         /// Divides a quantity by a number.

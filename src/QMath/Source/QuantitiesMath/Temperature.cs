@@ -263,7 +263,7 @@ namespace Rendario.Common.Quantities
 			{
 				throw new ArgumentNullException("quantity");
 			}
-			return new Temperature(quantity.Value * value);
+			return new Temperature(quantity.Value * value, quantity.Exponent);
 		}
 
 
@@ -605,7 +605,7 @@ namespace Rendario.Common.Quantities
 			{
 				throw new ArgumentNullException("quantity");
 			}
-			return new Temperature(quantity.Value / value);
+			return new Temperature(quantity.Value / value, quantity.Exponent);
 		}
 
 		/// <summary>

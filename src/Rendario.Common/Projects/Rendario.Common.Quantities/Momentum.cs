@@ -189,7 +189,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new Momentum(quantity.Value * value);
+            return new Momentum(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -648,7 +648,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new Momentum(quantity.Value / value);
+            return new Momentum(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

@@ -203,7 +203,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new Power(quantity.Value * value);
+            return new Power(quantity.Value * value, quantity.Exponent);
         }
 
         /// <summary>
@@ -662,7 +662,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new Power(quantity.Value / value);
+            return new Power(quantity.Value / value, quantity.Exponent);
         }
 
         /// <summary>

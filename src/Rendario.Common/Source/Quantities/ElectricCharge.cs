@@ -229,7 +229,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantity");
             }
 
-            return new ElectricCharge(quantity.Value*value);
+            return new ElectricCharge(quantity.Value*value, quantity.Exponent);
         }
 
         ///<summary>
@@ -693,7 +693,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantity");
             }
 
-            return new ElectricCharge(quantity.Value/value);
+            return new ElectricCharge(quantity.Value/value, quantity.Exponent);
         }
 
         ///<summary>

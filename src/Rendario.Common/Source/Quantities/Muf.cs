@@ -88,7 +88,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new SurfaceCurrentDensity(quantity.Value*value);
+            return new SurfaceCurrentDensity(quantity.Value*value, quantity.Exponent);
         }
         public static SurfaceCurrentDensity operator *(SurfaceCurrentDensity quantity, double value)
         {
@@ -256,7 +256,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            return new SurfaceCurrentDensity(quantity.Value/value);
+            return new SurfaceCurrentDensity(quantity.Value/value, quantity.Exponent);
         }
         public static Quantity Divide(double value, SurfaceCurrentDensity quantity)
         {

@@ -98,7 +98,7 @@ namespace Rendario.Common.Quantities
     {
       if (quantity == null)
         throw new ArgumentNullException("quantity");
-      return (new VolumeChargeDensity(quantity.Value * value));
+      return (new VolumeChargeDensity(quantity.Value * value, quantity.Exponent));
     }
 
     public static VolumeChargeDensity operator *(VolumeChargeDensity quantity, double value)
@@ -314,7 +314,7 @@ namespace Rendario.Common.Quantities
     {
       if (quantity == null)
         throw new ArgumentNullException("quantity");
-      return (new VolumeChargeDensity(quantity.Value / value));
+      return (new VolumeChargeDensity(quantity.Value / value, quantity.Exponent));
     }
 
     public static Quantity Divide(double value, VolumeChargeDensity quantity)

@@ -132,7 +132,7 @@ namespace Rendario.Common.Quantities
 		{
 			if(quantity == null)
 				throw new ArgumentNullException("quantity");
-			return new AmountOfSubstance(quantity.Value * value);
+			return new AmountOfSubstance(quantity.Value * value, quantity.Exponent);
 		}
 		/// <summary>
 		/// Multiplies a quantity by a value and returns the result.
@@ -303,7 +303,7 @@ namespace Rendario.Common.Quantities
 		{
 			if(quantity == null)
 				throw new ArgumentNullException("quantity");
-			return new AmountOfSubstance(quantity.Value / value);
+			return new AmountOfSubstance(quantity.Value / value, quantity.Exponent);
 		}
 		public static Quantity Divide(double value, AmountOfSubstance quantity)
 		{

@@ -71,7 +71,7 @@ namespace Rendario.Common.Quantities
         public static MagneticFluxDensity Multiply(MagneticFluxDensity quantity, double value)
         {
         	if(quantity == null) { throw new ArgumentNullException("quantity"); }
-			return new MagneticFluxDensity(quantity.Value * value);
+			return new MagneticFluxDensity(quantity.Value * value, quantity.Exponent);
         }
 
         public static MagneticFluxDensity operator *(MagneticFluxDensity quantity, double value)
@@ -277,7 +277,7 @@ namespace Rendario.Common.Quantities
         public static MagneticFluxDensity Divide(MagneticFluxDensity quantity, double value)
         {
         	if(quantity == null) { throw new ArgumentNullException("quantity"); }
-			return new MagneticFluxDensity(quantity.Value / value);
+			return new MagneticFluxDensity(quantity.Value / value, quantity.Exponent);
         }
 
         public static Quantity Divide(double value, MagneticFluxDensity quantity)

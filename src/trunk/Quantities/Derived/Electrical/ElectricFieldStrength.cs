@@ -162,7 +162,7 @@ namespace Rendario.Common.Quantities
 		static public ElectricFieldStrength Multiply(ElectricFieldStrength quantity, double value)
 		{
 			if (quantity == null) throw new ArgumentNullException("quantity");
-			return new ElectricFieldStrength(quantity.Value * value);
+			return new ElectricFieldStrength(quantity.Value * value, quantity.Exponent);
 		}
 
 		/// <summary>
@@ -616,7 +616,7 @@ namespace Rendario.Common.Quantities
 		static public ElectricFieldStrength Divide(ElectricFieldStrength quantity, double value)
 		{
 			if (quantity == null) throw new ArgumentNullException("quantity");
-			return new ElectricFieldStrength(quantity.Value / value);
+			return new ElectricFieldStrength(quantity.Value / value, quantity.Exponent);
 		}
 
 		/// <summary>
