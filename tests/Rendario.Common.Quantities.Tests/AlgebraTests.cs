@@ -65,6 +65,9 @@ namespace Rendario.Common.Quantities.Tests
             Assert.Equal("s/m", slowness.Unit.Symbol);
 
             AssertQuantity<DerivedQuantity>(8, "8 m³", new Length(2).Pow(3));
+            var inverseSquare = new Length(2).Pow(-2);
+            Assert.Equal(0.25, inverseSquare.Value);
+            Assert.Equal("1/m²", inverseSquare.Unit.Symbol);
 
             // Scaling keeps the exponent, a power raises it
             var perMole = (AmountOfSubstance)new AmountOfSubstance(2).Invert();

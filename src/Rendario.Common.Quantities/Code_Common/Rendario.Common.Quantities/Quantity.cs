@@ -636,11 +636,11 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("x");
             }
 
-            var results = new Quantity[y];
+            var results = new Quantity[Math.Abs(y)];
 
-            for(int i = 0; i < y; i++)
+            for(int i = 0; i < results.Length; i++)
             {
-                results[i] = x;
+                results[i] = y < 0 ? x.Invert() : x;
             }
 
             return new DerivedQuantity(Math.Pow(x.Value, y), results);
