@@ -637,10 +637,11 @@ namespace Rendario.Common.Quantities
             }
 
             var results = new Quantity[Math.Abs(y)];
+            var factor = y < 0 ? x.Invert() : x;
 
             for(int i = 0; i < results.Length; i++)
             {
-                results[i] = y < 0 ? x.Invert() : x;
+                results[i] = factor;
             }
 
             return new DerivedQuantity(Math.Pow(x.Value, y), results);
