@@ -12,7 +12,8 @@ namespace Rendario.Common.Quantities
     /// </content>
     public partial class Velocity
     {
+        #region Methods
         
-
+        #endregion
     }        
 }
