@@ -76,18 +76,18 @@ namespace Rendario.Common.Quantities
 		/// </summary>
 		public virtual string ToString(TemperatureUnit temperatureUnit, string format, IFormatProvider formatProvider, SIPrefix? prefix)
 		{
-			var us = this.Unit;
-			var v =  Value;
+			var unit = this.Unit;
+			var value =  Value;
 
 			switch(temperatureUnit)
 			{
 				case TemperatureUnit.DegreesCelsius:
-				us = Unit.DegreeCelsius;
-				v = this.GetValue(TemperatureUnit.DegreesCelsius);
+				unit = Unit.DegreeCelsius;
+				value = this.GetValue(TemperatureUnit.DegreesCelsius);
 				break;
 			}
 
-			return ToString(v, us, format, formatProvider, prefix);
+			return ToString(value, unit, format, formatProvider, prefix);
 		}
 		#endregion
 
