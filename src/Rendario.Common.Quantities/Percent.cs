@@ -84,9 +84,7 @@ namespace Rendario.Common.Quantities
             string value = (Value * 100).ToString(formatProvider);
             string symbol = Unit.Symbol;
 
-            string result = string.Format("{0} {1}{2}", value, symbol, exponent);
-
-            return result;
+            return string.Format("{0} {1}{2}", value, symbol, exponent);
         }
         #endregion
 
@@ -152,9 +150,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantityA");
             }
 
-            Percent result = new Percent(quantityA.Value + quantityB.Value);
-
-            return result;
+            return new Percent(quantityA.Value + quantityB.Value);
         }
 
         /// <summary>
@@ -212,9 +208,7 @@ namespace Rendario.Common.Quantities
         /// <returns>quantity + 1.0</returns>
         public static Percent operator ++(Percent value)
         {
-            Percent result = new Percent(value.Value + 1.0);
-            
-            return result;
+            return new Percent(value.Value + 1.0);
         }
 
         /// <summary>
@@ -354,9 +348,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Percent operator -(Percent value)
         {
-            Percent result = new Percent(-value.Value);
-
-            return result;
+            return new Percent(-value.Value);
         }
 
         /// <summary>
@@ -370,9 +362,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Percent operator --(Percent value)
         {
-            Percent result = new Percent(value.Value - 1.0);
-            
-            return result;
+            return new Percent(value.Value - 1.0);
         }
 
         /// <summary>
