@@ -36,8 +36,7 @@ namespace Rendario.Common.Quantities
             // Since we want to convert to a si unit without prefix
             // We want to multiply the value with the prefixmultiplier
             // Example: x = 12 mm => 0.012 m => 0.012 = 12 * 10^-3, so we multiply with 10^-3
-            double valueWithoutPrefix = Math.Pow(10, (int)prefix * exponent) * value;
-            return valueWithoutPrefix;
+            return Math.Pow(10, (int)prefix * exponent) * value;
         }
 
         /// <summary>
@@ -68,8 +67,7 @@ namespace Rendario.Common.Quantities
                 // units = v * m^prefix
                 // 12 m^3 = 12 * (10^3) mm^3 => 12000
 
-                double valueOfUnitNoPrefix = value / Math.Pow(10, (int)prefix * exponent);
-                return valueOfUnitNoPrefix;
+                return value / Math.Pow(10, (int)prefix * exponent);
             }
 
             return value;
