@@ -1327,7 +1327,7 @@ namespace Rendario.Common.Quantities
         {
             if (obj != null && obj.GetType() == typeof(Angle))
             {
-                return this.GetNormalizedAngle(true).Equals((Quantity)((Angle)obj).GetNormalizedAngle(true));
+                return this.GetNormalizedAngle(true).Equals(((Angle)obj).GetNormalizedAngle(true));
             }
             return base.Equals(obj);
         }
