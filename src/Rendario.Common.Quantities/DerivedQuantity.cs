@@ -100,7 +100,7 @@ namespace Rendario.Common.Quantities
                 {
                     QuantityDimension d = new QuantityDimension();
 
-                     d = InternalQuantities.Aggregate(d, (current, aq) => current + aq.Dimension);
+                     d = InternalQuantities.Aggregate(d, (current, quantity) => current + quantity.Dimension);
 
                      this.dimension = d;
                 }
@@ -153,9 +153,7 @@ namespace Rendario.Common.Quantities
             var internalInvertedQuantities = 
                 this.InternalQuantities.Select(qty => qty.Invert()).ToList();
 
-            var namedQuantity = this.IsNamedQuantity;
-
-            if (namedQuantity)
+            if (this.IsNamedQuantity)
             {
                 return new DerivedQuantity(1 / this.Value, this.unit, -this.Exponent, internalInvertedQuantities.ToArray());
             }
@@ -218,15 +216,15 @@ namespace Rendario.Common.Quantities
                 addTo = addTo.Remove(tagPos, removeLength);
             }
 
-            return addTo.Insert(tagPos, StringHelper.GetExponentString(Math.Abs(exponentToAdd + (int)oldExponent)));
+            return addTo.Insert(tagPos, StringHelper.GetExponentString(Math.Abs(exponentToAdd + oldExponent)));
         }
 
-        private void combineunits(string iq, int exponent, ref string unitString, out int prefixExponent)
+        private void CombineUnits(string units, int exponent, ref string unitString, out int prefixExponent)
         {
             prefixExponent = 1;
-            string[] moa = iq.Split(new string[] { "·" }, StringSplitOptions.None);
+            string[] tags = units.Split(new string[] { "·" }, StringSplitOptions.None);
 
-            foreach (var tag in moa)
+            foreach (var tag in tags)
             {
                 string symbol = StringHelper.GetSymbolFromString(tag);
                 int tagExponent = StringHelper.GetExponentFromString(tag);
@@ -284,10 +282,10 @@ namespace Rendario.Common.Quantities
                         continue;
                     }
 
-                    var retVal = eNum - eDen;
-                    if (retVal > 0)
+                    var exponentDifference = eNum - eDen;
+                    if (exponentDifference > 0)
                     {
-                        unitNumerator = AddExponent(unitNumerator, sNum, retVal - eNum);
+                        unitNumerator = AddExponent(unitNumerator, sNum, exponentDifference - eNum);
 
                         var i = unitDenominator.LastIndexOf(symbolDenom);
                         unitDenominator = unitDenominator.Remove(i, symbolDenom.Length);
@@ -298,9 +296,9 @@ namespace Rendario.Common.Quantities
                         }
                     }
 
-                    if (retVal < 0)
+                    if (exponentDifference < 0)
                     {
-                        unitDenominator = AddExponent(unitDenominator, sDen, retVal - eDen);
+                        unitDenominator = AddExponent(unitDenominator, sDen, exponentDifference - eDen);
 
                         var i = unitNumerator.LastIndexOf(symbolNum);
                         unitNumerator = unitNumerator.Remove(i, symbolNum.Length);
@@ -311,7 +309,7 @@ namespace Rendario.Common.Quantities
                         }
                     }
 
-                    if (retVal == 0)
+                    if (exponentDifference == 0)
                     {
                         var i = unitNumerator.LastIndexOf(symbolNum);
                         unitNumerator = unitNumerator.Remove(i, symbolNum.Length);
@@ -369,12 +367,12 @@ namespace Rendario.Common.Quantities
 
                 if (!string.IsNullOrEmpty(numerator) && numerator != "1")
                 {
-                    combineunits(numerator, qty.Exponent, ref numerators, out prefixExponent);
+                    CombineUnits(numerator, qty.Exponent, ref numerators, out prefixExponent);
                 }
 
                 if (!string.IsNullOrEmpty(denominator) && denominator != "1")
                 {
-                    combineunits(denominator, qty.Exponent, ref denominators, out denominatorPrefixExponent);
+                    CombineUnits(denominator, qty.Exponent, ref denominators, out denominatorPrefixExponent);
                 }
             }
 
@@ -392,8 +390,7 @@ namespace Rendario.Common.Quantities
                 prefixExponent = this.InternalQuantities[0].Unit.PrefixExponent;
             }
 
-            var internalNamedQty = new Unit(symbol, prefixExponent);
-            return internalNamedQty;            
+            return new Unit(symbol, prefixExponent);
         }        
         #endregion
     }
