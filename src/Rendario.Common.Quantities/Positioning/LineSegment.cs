@@ -41,8 +41,7 @@ namespace Rendario.Common.Quantities.Positioning
             {
                 // Computes the distance between P1 and P2.
                 Point<Length> difference = P1 - P2;
-                Length length = new Length(difference.Magnitude());
-                return length;
+                return new Length(difference.Magnitude());
             }
         }
 
@@ -53,18 +52,18 @@ namespace Rendario.Common.Quantities.Positioning
         public void Resize(Length target)
         {
             double segmentScalar = target / Length;
-            Point<Length> currentLength = P1 - P2;
+            Point<Length> difference = P1 - P2;
 
-            currentLength = MultiplyVector(currentLength, segmentScalar);
-            P2 = P1 - currentLength;
+            difference = MultiplyVector(difference, segmentScalar);
+            P2 = P1 - difference;
         }
 
         private static Point<Length> MultiplyVector(Point<Length> p, double scalar)
         {
-            Vector media = new Vector((double)p.X, (double)p.Y);
-            media *= scalar;
+            Vector vector = new Vector(p.X, p.Y);
+            vector *= scalar;
 
-            return new Point<Length>(new Length(media.X), new Length(media.Y));
+            return new Point<Length>(new Length(vector.X), new Length(vector.Y));
         }
 
         /// <summary>
