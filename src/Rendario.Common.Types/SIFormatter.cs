@@ -332,14 +332,13 @@ namespace Rendario.Common.Types
 					{
 						return isNegative ? SIPrefix.Femto : SIPrefix.Peta;
 					}
-					return 0;
+					return SIPrefix.None;
 			}
 		}
 
 		private static double FactorFromPrefix(SIPrefix prefix, int prefixPower)
 		{
-			var factor = Math.Pow(10, (int)prefix * prefixPower);
-			return factor; 
+			return Math.Pow(10, (int)prefix * prefixPower);
 		}
 
         private static SIPrefix PrefixFromExponent(int exponent, SIPrefix minimumPrefix, SIPrefix maximumPrefix)
@@ -354,9 +353,7 @@ namespace Rendario.Common.Types
 				return maximumPrefix;
 			}
 
-			var siPrefix = exponent - (exponent % 3);
-
-			return (SIPrefix)siPrefix;
+			return (SIPrefix)(exponent - (exponent % 3));
 		}
 
 		private static int LastIndexOfNumberInString(string originalString, out Match match)
@@ -386,7 +383,7 @@ namespace Rendario.Common.Types
 		{
 			if (unit == Unit.DegreeAngle || unit == Unit.Percent || unit == Unit.None)
 			{
-				return 0;
+				return SIPrefix.None;
 			}
 
 			value = (value.CompareTo(0.0) == 0) ? 1 : Math.Abs(value);
