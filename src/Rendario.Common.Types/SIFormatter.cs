@@ -37,11 +37,11 @@ namespace Rendario.Common.Types
             text = Regex.Replace(text, ",", "");
                                                     
             Match match;
-            var valueIndexFromT = LastIndexOfNumberInString(text, out match);
-            if (valueIndexFromT >= 0)
+            var lastIndexOfNumber = LastIndexOfNumberInString(text, out match);
+            if (lastIndexOfNumber >= 0)
             {
-                valueIndexFromT += match.Groups["ENotation"].Length;
-                return text.Substring(0, valueIndexFromT + 1);
+                lastIndexOfNumber += match.Groups["ENotation"].Length;
+                return text.Substring(0, lastIndexOfNumber + 1);
             }
 
             return string.Empty;
@@ -51,7 +51,7 @@ namespace Rendario.Common.Types
         {
             double result;
             var isNegative = false;
-            var exponentFromPrefix = 0;
+            var exponentBeyondPrefix = 0;
             double factor = 0.0;
             SIPrefix exponentPrefix = SIPrefix.None;
 
@@ -64,17 +64,17 @@ namespace Rendario.Common.Types
             text = Regex.Replace(text, ",", "");
 
             Match match;
-            var valueIndexFromT = LastIndexOfNumberInString(text, out match) + 1;
+            var numberLength = LastIndexOfNumberInString(text, out match) + 1;
             string remainingString;
-            if (valueIndexFromT < text.Length)
+            if (numberLength < text.Length)
             {
-                remainingString = text.Substring(valueIndexFromT).Trim();
+                remainingString = text.Substring(numberLength).Trim();
 
                 if(match.Groups["EValue"].Success)
                 {
                     var eValue = int.Parse(match.Groups["EValue"].Value);
                     isNegative = match.Groups["PlusMinus"].Value.Equals("-");
-                    exponentFromPrefix = eValue % 3;
+                    exponentBeyondPrefix = eValue % 3;
                     factor = isNegative ? 0.1 : 10.0;
 
                     exponentPrefix = SIPrefixFromENotation(isNegative, eValue);
@@ -90,14 +90,14 @@ namespace Rendario.Common.Types
                 }
             }
 
-            var stringToParse = text.Substring(0, valueIndexFromT);
+            var stringToParse = text.Substring(0, numberLength);
 
             try
             {
                 result = ParseExtendedWithInfinity(stringToParse);
                 result = result * FactorFromPrefix(exponentPrefix, expectedUnit.PrefixExponent);
                 result = result * FactorFromPrefix(prefix, expectedUnit.PrefixExponent);
-                result = result * Math.Pow(factor, exponentFromPrefix);
+                result = result * Math.Pow(factor, exponentBeyondPrefix);
             }
             catch
             {
@@ -358,7 +358,7 @@ namespace Rendario.Common.Types
 
 		private static int LastIndexOfNumberInString(string originalString, out Match match)
 		{
-		    int valueIndexFromT = -1;
+		    int lastIndex = -1;
 		    match = Match.Empty;
 		    if (originalString != null)
 		    {
@@ -367,19 +367,19 @@ namespace Rendario.Common.Types
 		        {
 		            if (match.Groups["Infinity"].Success)
 		            {
-		                valueIndexFromT = match.Groups["Infinity"].Length - 1;
+		                lastIndex = match.Groups["Infinity"].Length - 1;
 		            }
 		            else
 		            {
-		                valueIndexFromT = match.Groups["Value"].Index + match.Groups["Value"].Length - 1;
+		                lastIndex = match.Groups["Value"].Index + match.Groups["Value"].Length - 1;
 		            }
 		        }
 		    }
 
-		    return valueIndexFromT;
+		    return lastIndex;
 		}
 
-	    internal static SIPrefix FindSIPrefix(Unit unit, double value, SIPrefix minimumPrefix, SIPrefix maximumPrefix, int signiFicantDigits = 15)
+	    internal static SIPrefix FindSIPrefix(Unit unit, double value, SIPrefix minimumPrefix, SIPrefix maximumPrefix, int significantDigits = 15)
 		{
 			if (unit == Unit.DegreeAngle || unit == Unit.Percent || unit == Unit.None)
 			{
@@ -389,9 +389,9 @@ namespace Rendario.Common.Types
 			value = (value.CompareTo(0.0) == 0) ? 1 : Math.Abs(value);
 			var quantityExponent = 3 * unit.PrefixExponent;
 			double factor = 1.0;
-			if (signiFicantDigits < Math.Abs(quantityExponent))
+			if (significantDigits < Math.Abs(quantityExponent))
 			{
-				factor = Math.Pow(10.0, Math.Abs(quantityExponent - signiFicantDigits));
+				factor = Math.Pow(10.0, Math.Abs(quantityExponent - significantDigits));
 			}
 			int exponent = (int)Math.Floor(Math.Log10(value * factor) / quantityExponent) * quantityExponent;
 			return PrefixFromExponent(exponent / unit.PrefixExponent, minimumPrefix, maximumPrefix);
@@ -477,15 +477,15 @@ namespace Rendario.Common.Types
 			}
 
 			var stringBuilder = new StringBuilder("{0:#.");
-			var exponent = new string('0', numberOfFractionDigits);
-			stringBuilder.Append(exponent);
+			var fractionDigits = new string('0', numberOfFractionDigits);
+			stringBuilder.Append(fractionDigits);
 			stringBuilder.Append("E+0}");
-            var siPrefixAsString = unit.Symbol;
-            if (!string.IsNullOrEmpty(siPrefixAsString))
+            var unitSymbol = unit.Symbol;
+            if (!string.IsNullOrEmpty(unitSymbol))
             {
-                siPrefixAsString = " " + siPrefixAsString;
+                unitSymbol = " " + unitSymbol;
             }
-			return string.Format(SIFormatInfo, stringBuilder.ToString(), value) + siPrefixAsString;
+			return string.Format(SIFormatInfo, stringBuilder.ToString(), value) + unitSymbol;
 		}
 
         private static string ToScientificFormatUsingPrecision(double value, Unit unit, double precision)
@@ -503,18 +503,18 @@ namespace Rendario.Common.Types
 
         private static string ToNaNOrInfinity(double value, Unit unit)
         {
-            string siPrefixAsString = unit.Symbol;
+            string unitSymbol = unit.Symbol;
             if (double.IsNaN(value))
             {
-                return "- " + siPrefixAsString; 
+                return "- " + unitSymbol; 
             }
             if (double.IsPositiveInfinity(value))
             {
-                return string.Format("{0} {1}", InfinitySign, siPrefixAsString);
+                return string.Format("{0} {1}", InfinitySign, unitSymbol);
             }
             if (double.IsNegativeInfinity(value))
             {
-                return string.Format("-{0} {1}", InfinitySign, siPrefixAsString);
+                return string.Format("-{0} {1}", InfinitySign, unitSymbol);
             }
 
             return string.Empty;
