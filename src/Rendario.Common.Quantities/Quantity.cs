@@ -636,15 +636,15 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("x");
             }
 
-            var results = new Quantity[Math.Abs(y)];
+            var factors = new Quantity[Math.Abs(y)];
             var factor = y < 0 ? x.Invert() : x;
 
-            for(int i = 0; i < results.Length; i++)
+            for(int i = 0; i < factors.Length; i++)
             {
-                results[i] = factor;
+                factors[i] = factor;
             }
 
-            return new DerivedQuantity(Math.Pow(x.Value, y), results);
+            return new DerivedQuantity(Math.Pow(x.Value, y), factors);
         }
 
         /// <summary>
