@@ -122,8 +122,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantityA");
             }
 
-            double value = quantityA.Value + quantityB.Value;
-            return new Voltage(value);
+            return new Voltage(quantityA.Value + quantityB.Value);
         }
 
         /// <summary>
@@ -146,8 +145,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Voltage operator ++(Voltage value)
         {
-            Double value2 = value.Value + 1;
-            return new Voltage(value2);
+            return new Voltage(value.Value + 1);
         }
 
         /// <summary>
@@ -167,8 +165,7 @@ namespace Rendario.Common.Quantities
                 throw new ArgumentNullException("quantityA");
             }
 
-            double value = quantityA.Value - quantityB.Value;
-            return new Voltage(value);
+            return new Voltage(quantityA.Value - quantityB.Value);
         }
 
         /// <summary>
@@ -201,8 +198,7 @@ namespace Rendario.Common.Quantities
         /// </returns>
         public static Voltage operator --(Voltage value)
         {
-            Double value2 = value.Value - 1;
-            return new Voltage(value2);
+            return new Voltage(value.Value - 1);
         }
 
         /// <summary>
@@ -217,8 +213,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            Double value2 = quantity.Value * value;
-            return new Voltage(value2);
+            return new Voltage(quantity.Value * value);
         }
 
         /// <summary>
@@ -673,8 +668,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            Double value2 = quantity.Value / value;
-            return new Voltage(value2);
+            return new Voltage(quantity.Value / value);
         }
 
         /// <summary>
