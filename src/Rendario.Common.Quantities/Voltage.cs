@@ -683,9 +683,7 @@ namespace Rendario.Common.Quantities
             {
                 throw new ArgumentNullException("quantity");
             }
-            Unit unit = new Unit(quantity.Unit.Symbol, quantity.Invert().Exponent);
-            Double value2 = value / quantity.Value;
-            return new Quantity(value2, unit);
+            return new Quantity(value / quantity.Value, new Unit(quantity.Unit.Symbol, quantity.Invert().Exponent));
         }
 
         /// <summary>
