@@ -182,7 +182,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 
-			return new MagneticFlux((double)(quantity.Value * value), quantity.Exponent);
+			return new MagneticFlux(quantity.Value * value, quantity.Exponent);
 		}
 
 		/// <summary>
@@ -641,7 +641,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 
-			return new MagneticFlux((double)(quantity.Value / value), quantity.Exponent);
+			return new MagneticFlux(quantity.Value / value, quantity.Exponent);
 		}
 
 		/// <summary>
@@ -666,7 +666,7 @@ namespace Rendario.Common.Quantities
 			if (quantity == null)
 				throw new ArgumentNullException("quantity");
 
-			return new Quantity((double)(value / quantity.Value), new Unit(quantity.Unit.Symbol, quantity.Invert().Exponent));
+			return new Quantity(value / quantity.Value, new Unit(quantity.Unit.Symbol, quantity.Invert().Exponent));
 		}
 
 		/// <summary>
