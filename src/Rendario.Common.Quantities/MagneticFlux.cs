@@ -215,7 +215,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux quantity, Quantity value)
 		{
-			return Quantity.Multiply((Quantity)quantity, value);
+			return Quantity.Multiply(quantity, value);
 		}
 
 		/// <summary>
@@ -226,7 +226,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, AmountOfSubstance right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -237,7 +237,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product as Energy.</returns>
 		public static Energy operator *(MagneticFlux left, Current right)
 		{
-			return (Energy)Quantity.Multiply((Quantity)left, (Quantity)right);
+			return (Energy)Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -248,7 +248,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Luminosity right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -259,7 +259,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Temperature right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Mass right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -281,7 +281,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Length right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -292,7 +292,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Time right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -303,7 +303,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, ElectricCapacitance right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -314,7 +314,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, ElectricCharge right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -325,7 +325,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product as ElectricCharge.</returns>
 		public static ElectricCharge operator *(MagneticFlux left, ElectricConductance right)
 		{
-			return (ElectricCharge)Quantity.Multiply((Quantity)left, (Quantity)right);
+			return (ElectricCharge)Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -336,7 +336,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, ElectricResistance right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -347,7 +347,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Energy right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -358,7 +358,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Force right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -369,7 +369,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product as Voltage.</returns>
 		public static Voltage operator *(MagneticFlux left, Frequency right)
 		{
-			return (Voltage)Quantity.Multiply((Quantity)left, (Quantity)right);
+			return (Voltage)Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -380,7 +380,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Inductance right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -391,7 +391,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, MagneticFlux right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -402,7 +402,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, MagneticFluxDensity right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -413,7 +413,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Power right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -424,7 +424,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Pressure right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -435,7 +435,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Voltage right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -446,7 +446,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Acceleration right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -457,7 +457,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Area right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -468,7 +468,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, ElectricFieldStrength right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -479,7 +479,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, ElectricFluxDensity right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -490,7 +490,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Exposure right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -501,7 +501,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product as Force.</returns>
 		public static Force operator *(MagneticFlux left, MagneticFieldStrength right)
 		{
-			return (Force)Quantity.Multiply((Quantity)left, (Quantity)right);
+			return (Force)Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -512,7 +512,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Momentum right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -523,7 +523,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product as SurfaceTension.</returns>
 		public static SurfaceTension operator *(MagneticFlux left, SurfaceCurrentDensity right)
 		{
-			return (SurfaceTension)Quantity.Multiply((Quantity)left, (Quantity)right);
+			return (SurfaceTension)Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -534,7 +534,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, SurfaceTension right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -545,7 +545,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Velocity right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -556,7 +556,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Volume right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -567,7 +567,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, VolumeChargeDensity right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -578,7 +578,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, VolumeFlowRate right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -589,7 +589,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Magnitude right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -600,7 +600,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, Angle right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -611,7 +611,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, SolidAngle right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		/// <summary>
@@ -622,7 +622,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The product of the quantities.</returns>
 		public static Quantity operator *(MagneticFlux left, ElectronVolt right)
 		{
-			return Quantity.Multiply((Quantity)left, (Quantity)right);
+			return Quantity.Multiply(left, right);
 		}
 
 		#endregion
@@ -688,7 +688,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Quantity right)
 		{
-			return Quantity.Divide((Quantity)left, right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -699,7 +699,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, AmountOfSubstance right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -710,7 +710,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient as Inductance.</returns>
 		public static Inductance operator /(MagneticFlux left, Current right)
 		{
-			return (Inductance)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (Inductance)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -721,7 +721,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Luminosity right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -732,7 +732,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Temperature right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -743,7 +743,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Mass right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -754,7 +754,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Length right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -765,7 +765,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient as Voltage.</returns>
 		public static Voltage operator /(MagneticFlux left, Time right)
 		{
-			return (Voltage)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (Voltage)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -776,7 +776,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, ElectricCapacitance right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -787,7 +787,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient as ElectricResistance.</returns>
 		public static ElectricResistance operator /(MagneticFlux left, ElectricCharge right)
 		{
-			return (ElectricResistance)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (ElectricResistance)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -798,7 +798,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, ElectricConductance right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -809,7 +809,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient as ElectricCharge.</returns>
 		public static ElectricCharge operator /(MagneticFlux left, ElectricResistance right)
 		{
-			return (ElectricCharge)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (ElectricCharge)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -820,7 +820,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Energy right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -831,7 +831,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Force right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -842,7 +842,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Frequency right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -853,7 +853,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient as Current.</returns>
 		public static Current operator /(MagneticFlux left, Inductance right)
 		{
-			return (Current)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (Current)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -864,7 +864,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The dimensionless ratio.</returns>
 		public static double operator /(MagneticFlux left, MagneticFlux right)
 		{
-			return (double)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (double)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -875,7 +875,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient as Area.</returns>
 		public static Area operator /(MagneticFlux left, MagneticFluxDensity right)
 		{
-			return (Area)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (Area)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -886,7 +886,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Power right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -897,7 +897,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Pressure right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -908,7 +908,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient as Time.</returns>
 		public static Time operator /(MagneticFlux left, Voltage right)
 		{
-			return (Time)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (Time)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -919,7 +919,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Acceleration right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -930,7 +930,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient as MagneticFluxDensity.</returns>
 		public static MagneticFluxDensity operator /(MagneticFlux left, Area right)
 		{
-			return (MagneticFluxDensity)Quantity.Divide((Quantity)left, (Quantity)right);
+			return (MagneticFluxDensity)Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -941,7 +941,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, ElectricFieldStrength right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -952,7 +952,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, ElectricFluxDensity right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -963,7 +963,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Exposure right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -974,7 +974,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, MagneticFieldStrength right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -985,7 +985,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Momentum right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -996,7 +996,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, SurfaceCurrentDensity right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1007,7 +1007,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, SurfaceTension right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1018,7 +1018,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Velocity right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1029,7 +1029,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Volume right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1040,7 +1040,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, VolumeChargeDensity right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1051,7 +1051,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, VolumeFlowRate right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1062,7 +1062,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Magnitude right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1073,7 +1073,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, Angle right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1084,7 +1084,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, SolidAngle right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		/// <summary>
@@ -1095,7 +1095,7 @@ namespace Rendario.Common.Quantities
 		/// <returns>The quotient of the quantities.</returns>
 		public static Quantity operator /(MagneticFlux left, ElectronVolt right)
 		{
-			return Quantity.Divide((Quantity)left, (Quantity)right);
+			return Quantity.Divide(left, right);
 		}
 
 		#endregion
