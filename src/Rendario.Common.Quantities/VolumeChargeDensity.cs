@@ -59,7 +59,7 @@ namespace Rendario.Common.Quantities
 
     public static VolumeChargeDensity operator ++(VolumeChargeDensity value)
     {
-      return (new VolumeChargeDensity(value.Value + (double)1));
+      return (new VolumeChargeDensity(value.Value + 1));
     }
 
     #endregion
@@ -87,7 +87,7 @@ namespace Rendario.Common.Quantities
 
     public static VolumeChargeDensity operator --(VolumeChargeDensity value)
     {
-      return (new VolumeChargeDensity(value.Value - (double)1));
+      return (new VolumeChargeDensity(value.Value - 1));
     }
 
     #endregion
