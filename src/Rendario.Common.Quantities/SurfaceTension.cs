@@ -38,8 +38,8 @@ namespace Rendario.Common.Quantities
         {
         }
 		public static Unit FixedUnit = Unit.None;
-		#region Conversion
 		#region operator overloading
+		#region Conversion
 		
 		public static explicit operator SurfaceTension(double value)
 		{
