@@ -545,7 +545,7 @@ namespace Rendario.Common.Quantities
 
         #endregion
 
-        #region Boh
+        #region Parsing
         public static bool TryParse(string quantity,out ElectricResistance qty)
         {
             Quantity result;
