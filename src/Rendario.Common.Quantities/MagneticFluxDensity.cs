@@ -554,9 +554,9 @@ namespace Rendario.Common.Quantities
         public static bool TryParse(string quantity, out MagneticFluxDensity qty)
         {
             Quantity result;
-            bool value = Quantity.TryParse(quantity, new MagneticFluxDensity().Unit, out result);
+            bool success = Quantity.TryParse(quantity, new MagneticFluxDensity().Unit, out result);
             qty = result as MagneticFluxDensity;
-            return value;
+            return success;
         }
     }
 }
