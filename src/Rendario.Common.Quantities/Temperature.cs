@@ -76,18 +76,18 @@ namespace Rendario.Common.Quantities
 		/// </summary>
 		public virtual string ToString(TemperatureUnit temperatureUnit, string format, IFormatProvider formatProvider, SIPrefix? prefix)
 		{
-			var unit = this.Unit;
-			var value =  Value;
+			var formatUnit = this.Unit;
+			var valueToFormat =  Value;
 
 			switch(temperatureUnit)
 			{
 				case TemperatureUnit.DegreesCelsius:
-				unit = Unit.DegreeCelsius;
-				value = this.GetValue(TemperatureUnit.DegreesCelsius);
+				formatUnit = Unit.DegreeCelsius;
+				valueToFormat = this.GetValue(TemperatureUnit.DegreesCelsius);
 				break;
 			}
 
-			return ToString(value, unit, format, formatProvider, prefix);
+			return ToString(valueToFormat, formatUnit, format, formatProvider, prefix);
 		}
 		#endregion
 
