@@ -539,7 +539,7 @@ namespace Rendario.Common.Quantities
 		}
 #endregion
 
-        public static new Acceleration FromQuantity(Quantity quantity) {
+        public static Acceleration FromQuantity(Quantity quantity) {
             if (quantity == null) throw new ArgumentNullException("quantity");
             if (quantity.Unit == new Acceleration().Unit) return new Acceleration(quantity.Value);
             throw new ArgumentException("The unit of the quantity is not in Acceleration.");

@@ -8,7 +8,6 @@ namespace Rendario.Common.Quantities
     using System.ComponentModel;
     using System.ComponentModel.Design.Serialization;
     using System.Xml.XPath;
-    using System.Globalization;
     using System.Runtime.Serialization;
 
     using Rendario.Common.Types;

@@ -607,7 +607,7 @@ namespace Rendario.Common.Quantities
 		/// <summary>
 		/// Creates a ElectricConductance object from a Quantity object.
 		/// </summary>
-        public static new ElectricConductance FromQuantity(Quantity quantity)
+        public static ElectricConductance FromQuantity(Quantity quantity)
 		{
 			if(quantity == null)
 				throw new ArgumentNullException("quantity");

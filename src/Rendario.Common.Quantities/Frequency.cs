@@ -781,7 +781,7 @@ namespace Rendario.Common.Quantities
 		/// <param name="quantity">A string containing a quantity to convert.</param>
 		/// <param name="qty">When this method returns, contains the <see cref="Quantity"/> value equivalent to the quantity contained in quantity, if the conversion succeeded, or <see langword="null"/> if the conversion failed. The conversion fails if the quantity parameter is <see langword="null"/> or <see cref="String.Empty"/>, or is not in a format compliant with QUANTITYPATTERN, or if unit dimesion parts of quantity parameter and of current instance are not matched. This parameter is passed uninitialized.</param>
 		/// <returns><see langword="true"/> if quantity was converted successfully; otherwise, <see langword="false"/>.</returns>
-		public static new Boolean TryParse(String quantity, out Frequency qty)
+		public static Boolean TryParse(String quantity, out Frequency qty)
 		{
 			Quantity qtyBase;
 			Boolean isConvert = Quantity.TryParse(quantity, (new Frequency()).Unit, out qtyBase);
