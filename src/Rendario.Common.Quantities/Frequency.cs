@@ -87,7 +87,7 @@ namespace Rendario.Common.Quantities
 		#region Addition
 
 		/// <summary>
-		/// Adds two <see cref="Frequency"/>. They have to be of the same <see cref="SIUnit"/>.
+		/// Adds two <see cref="Frequency"/>. They have to be of the same <see cref="Unit"/>.
 		/// </summary>
 		/// <param name="quantityA">The first <see cref="Frequency"/> of the add operation.</param>
 		/// <param name="quantityB">The second <see cref="Frequency"/> of the add operation.</param>
@@ -108,7 +108,7 @@ namespace Rendario.Common.Quantities
 		}
 
 		/// <summary>
-		/// Adds two <see cref="Frequency"/>. They have to be of the same <see cref="SIUnit"/>.
+		/// Adds two <see cref="Frequency"/>. They have to be of the same <see cref="Unit"/>.
 		/// </summary>
 		/// <param name="quantityA">The first <see cref="Frequency"/> of the add operation.</param>
 		/// <param name="quantityB">The second <see cref="Frequency"/> of the add operation.</param>
@@ -128,7 +128,7 @@ namespace Rendario.Common.Quantities
 		#region Subtraction
 
 		/// <summary>
-		/// Subtracts one <see cref="Frequency"/> from another. They have to be of the same <see cref="SIUnit"/>.
+		/// Subtracts one <see cref="Frequency"/> from another. They have to be of the same <see cref="Unit"/>.
 		/// </summary>
 		/// <param name="quantityA">The quantity that gets subtracted.</param>
 		/// <param name="quantityB">The quantity that subtracts.</param>
@@ -149,7 +149,7 @@ namespace Rendario.Common.Quantities
 		}
 
 		/// <summary>
-		/// Subtracts one <see cref="Frequency"/> from another. They have to be of the same <see cref="SIUnit"/>.
+		/// Subtracts one <see cref="Frequency"/> from another. They have to be of the same <see cref="Unit"/>.
 		/// </summary>
 		/// <param name="quantityA">The quantity that gets subtracted.</param>
 		/// <param name="quantityB">The quantity that subtracts.</param>
