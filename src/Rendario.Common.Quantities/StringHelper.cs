@@ -88,7 +88,7 @@ namespace Rendario.Common.Quantities
 					break;
 
 				default:
-					if (!int.TryParse(symbol.ToCharArray().Last().ToString(), out exponent))
+					if (!int.TryParse(symbol.Substring(symbol.LastIndexOf('^') + 1), out exponent))
 					{
 						exponent = 1;
 					}
@@ -121,7 +121,7 @@ namespace Rendario.Common.Quantities
 					break;
 
 				default:
-					retVal = symbol.Substring(0, symbol.Length - 2);
+					retVal = symbol.Split('^')[0];
 					break;
 			}
 
