@@ -864,6 +864,7 @@ namespace Rendario.Common.Quantities
 
             if (string.IsNullOrEmpty(value))
             {
+                Value = double.NaN;
                 return;
             }
 
@@ -1008,7 +1009,7 @@ namespace Rendario.Common.Quantities
         /// <returns>The string value with si-prefix and unit</returns>
         public virtual string ToString(Unit formatUnit, string format, IFormatProvider formatProvider, SIPrefix? prefix = null)
         {
-            return ToString(Value, Unit, format, formatProvider, prefix);            
+            return ToString(Value, formatUnit, format, formatProvider, prefix);            
         }
 
         /// <summary>
