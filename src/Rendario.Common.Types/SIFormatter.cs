@@ -74,10 +74,10 @@ namespace Rendario.Common.Types
                 {
                     var eValue = int.Parse(match.Groups["EValue"].Value);
                     isNegative = match.Groups["PlusMinus"].Value.Equals("-");
-                    exponentBeyondPrefix = eValue % 3;
                     factor = isNegative ? 0.1 : 10.0;
 
                     exponentPrefix = SIPrefixFromENotation(isNegative, eValue);
+                    exponentBeyondPrefix = eValue - Math.Abs((int)exponentPrefix);
 
                     if (!Unit.ContainsSymbol(expectedUnit) || expectedUnit != Unit.None && match.Groups["PrefixAndUnit"].Value.Length > 1)
                     {
@@ -95,7 +95,7 @@ namespace Rendario.Common.Types
             try
             {
                 result = ParseExtendedWithInfinity(stringToParse);
-                result = result * FactorFromPrefix(exponentPrefix, expectedUnit.PrefixExponent);
+                result = result * FactorFromPrefix(exponentPrefix, 1);
                 result = result * FactorFromPrefix(prefix, expectedUnit.PrefixExponent);
                 result = result * Math.Pow(factor, exponentBeyondPrefix);
             }
