@@ -41,7 +41,7 @@ namespace Rendario.Common.Types
             if (lastIndexOfNumber >= 0)
             {
                 lastIndexOfNumber += match.Groups["ENotation"].Length;
-                return text.Substring(0, lastIndexOfNumber + 1);
+                return text.Substring(0, lastIndexOfNumber + 1).TrimStart('(');
             }
 
             return string.Empty;
@@ -68,7 +68,7 @@ namespace Rendario.Common.Types
             string remainingString;
             if (numberLength < text.Length)
             {
-                remainingString = text.Substring(numberLength).Trim();
+                remainingString = text.Substring(numberLength).Trim().TrimEnd(')');
 
                 if(match.Groups["EValue"].Success)
                 {
@@ -90,7 +90,7 @@ namespace Rendario.Common.Types
                 }
             }
 
-            var stringToParse = text.Substring(0, numberLength);
+            var stringToParse = text.Substring(0, numberLength).TrimStart('(');
 
             try
             {
@@ -367,7 +367,7 @@ namespace Rendario.Common.Types
 		        {
 		            if (match.Groups["Infinity"].Success)
 		            {
-		                lastIndex = match.Groups["Infinity"].Length - 1;
+		                lastIndex = match.Groups["Infinity"].Index + match.Groups["Infinity"].Length - 1;
 		            }
 		            else
 		            {
