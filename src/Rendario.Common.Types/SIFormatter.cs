@@ -263,7 +263,7 @@ namespace Rendario.Common.Types
 		{
 			SIPrefix prefix = SIPrefix.None;
 			text = text.Trim();
-			if (text == expectedUnit)
+			if (text == expectedUnit || StringHelper.GetSymbolFromString(text) == StringHelper.GetSymbolFromString(expectedUnit))
 			{
 				return SIPrefix.None;
 			}

@@ -54,6 +54,8 @@ namespace Rendario.Common.Quantities.Tests
             Area area;
             Assert.True(Area.TryParse("3 mm^2", out area));
             Assert.Equal(3e-6, area.Value, 1e-18);
+            Assert.True(Area.TryParse("3 m^2", out area));
+            Assert.Equal(3, area.Value, 12);
 
             Pressure pressure;
             Assert.True(Pressure.TryParse("2.5e3 Pa", out pressure));
