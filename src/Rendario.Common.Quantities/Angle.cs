@@ -1338,7 +1338,7 @@ namespace Rendario.Common.Quantities
         /// <seealso cref="System.Object.GetHashCode"/>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return GetNormalizedAngle(true).Value.GetHashCode() ^ Unit.GetHashCode();
         }
 
         #endregion
