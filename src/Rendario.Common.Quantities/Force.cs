@@ -106,7 +106,7 @@ namespace Rendario.Common.Quantities
 
         }
         /// <summary>
-        /// Increments a quantity by 1 and stores the result in the quantity.
+        /// Increments a quantity by 1 and returns the result as a new quantity.
         /// </summary>
         /// <param name="value">A quantity.</param>
         public static Force operator ++(Force value)
@@ -147,7 +147,7 @@ namespace Rendario.Common.Quantities
         }
 
         /// <summary>
-        /// Decrements a quantity by 1 and stores the result in the quantity.
+        /// Decrements a quantity by 1 and returns the result as a new quantity.
         /// </summary>
         /// <param name="value">A quantity.</param>
         public static Force operator --(Force value)
